@@ -35,6 +35,25 @@ namespace WebService {
         
         public AddressBO Address;
     }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
+    [System.SerializableAttribute()]
+    public class AddressBO {
+        
+        public string AddressL1;
+        
+        public string AddressL2;
+        
+        public string ZipCode;
+        
+        public string City;
+        
+        public string State;
+        
+        public string CountryISOCode;
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -126,6 +145,33 @@ namespace WebService {
         
         [System.Xml.Serialization.XmlArrayItemAttribute("OrderItem")]
         public OrderItemBO[] OrderItemArray;
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrderItemBO))]
+    [System.SerializableAttribute()]
+    public class OrderItemBOBase {
+        
+        public string ItemSKU;
+        
+        public string ItemName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> GrossPrice;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> TaxRate;
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
+    [System.SerializableAttribute()]
+    public class OrderItemBO : OrderItemBOBase {
+        
+        public int Quantity;
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
