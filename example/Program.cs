@@ -30,6 +30,13 @@ namespace Example {
             foreach (OrderIdEntity id in list.OrderIDs) {
                 Console.WriteLine("  order " + id.OxID);
             }
+
+            ProductServices products = new ProductServices();
+            SoapDataResultServiceOfOxIdDataInt32 product = products.ProductAdd(identity, new ProductEntity {
+                ItemSKU = "MUG-1", Name = "Mug", QuantityInStock = 12, Price = new PriceVATModeEntity { Value = 8.5, VATIncluded = true } });
+            Console.WriteLine("ProductAdd: status " + product.StatusCode + ", product " + product.Data.OxID);
+            ProductEntity mug = products.ProductGet(identity, new ProductIdEntity { OxID = product.Data.OxID }).Data.Product;
+            Console.WriteLine("ProductGet: product " + mug.OxID + " " + mug.ItemSKU + " " + mug.Name + " at " + mug.Price.Value + ", " + mug.QuantityInStock + " in stock");
         }
     }
 }

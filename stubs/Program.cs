@@ -14,6 +14,7 @@ namespace WebService.Stubs {
         public static SoapHost Start(int port) {
             SoapHost host = new SoapHost("http://127.0.0.1:" + port + "/");
             host.Serve(typeof(OrderService), new OrderStore());
+            host.Serve(typeof(ProductServices), new ProductStore());
             host.Start();
             return host;
         }

@@ -224,7 +224,7 @@ namespace WebService {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrderProgressStateLogEntity))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrderDetailBundledItemEntity))]
     [System.SerializableAttribute()]
-    public class ValnetiaEntity {
+    public partial class ValnetiaEntity {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<int> OxID;

@@ -5,6 +5,20 @@ namespace WebService {
     
     public partial class ProductServices : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private ProductAddLinkedItemCompletedEventHandler bt;
+        
+        private ProductDeleteCrossSellItemCompletedEventHandler bu;
+        
+        private ProductDeleteUpSellItemCompletedEventHandler bv;
+        
+        private ProductDeleteLinkedItemCompletedEventHandler bw;
+        
+        private ProductDeleteAllCrossSellItemsCompletedEventHandler bx;
+        
+        private ProductDeleteAllUpSellItemsCompletedEventHandler bz;
+        
+        private ProductDeleteAllLinkedItemsCompletedEventHandler ca;
+        
         /// <summary>
         /// Handlers added here run on the completion path of the matching call, so a slow handler
         /// delays that thread.
@@ -237,11 +251,11 @@ namespace WebService {
         private void OnProductAddOperationCompleted(object arg) {
             // With no subscriber the outcome is dropped, errors included, so a failed background
             // call with no handler passes unnoticed.
-            if ((this.a != null)) {
+            if ((this.ProductAddCompleted != null)) {
                 // arg is the InvokeCompletedEventArgs that InvokeAsync hands to its callback.
                 // Results, Error, Cancelled and UserState are copied across unchanged.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.a(this, new ProductAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductAddCompleted(this, new ProductAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,9 +304,9 @@ namespace WebService {
         /// Same rules as OnProductAddOperationCompleted: nothing is raised without a subscriber.
         /// </summary>
         private void OnProductV2AddOperationCompleted(object arg) {
-            if ((this.b != null)) {
+            if ((this.ProductV2AddCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.b(this, new ProductV2AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductV2AddCompleted(this, new ProductV2AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -333,9 +347,9 @@ namespace WebService {
         }
         
         private void OnProductDuplicateOperationCompleted(object arg) {
-            if ((this.c != null)) {
+            if ((this.ProductDuplicateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c(this, new ProductDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductDuplicateCompleted(this, new ProductDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -377,9 +391,9 @@ namespace WebService {
         }
         
         private void OnProductImportOperationCompleted(object arg) {
-            if ((this.d != null)) {
+            if ((this.ProductImportCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.d(this, new ProductImportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductImportCompleted(this, new ProductImportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,9 +436,9 @@ namespace WebService {
         }
         
         private void OnProductV2ImportOperationCompleted(object arg) {
-            if ((this.f != null)) {
+            if ((this.ProductV2ImportCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new ProductV2ImportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductV2ImportCompleted(this, new ProductV2ImportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -465,9 +479,9 @@ namespace WebService {
         }
         
         private void OnProductUpdateOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.ProductUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new ProductUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateCompleted(this, new ProductUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -512,9 +526,9 @@ namespace WebService {
         }
         
         private void OnProductDeleteOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.ProductDeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new ProductDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductDeleteCompleted(this, new ProductDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -559,9 +573,9 @@ namespace WebService {
         /// ProductUpdateCategoriesCompletedEventArgs.
         /// </summary>
         private void OnProductUpdateCategoriesOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.ProductUpdateCategoriesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new ProductUpdateCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateCategoriesCompleted(this, new ProductUpdateCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -77,13 +77,13 @@ namespace WebService {
         /// base class, so the cast holds.
         /// </summary>
         private void OnProductUpdateAllPricesOperationCompleted(object arg) {
-            // When j is null the completion is dropped, along with any error or cancellation it
+            // When ProductUpdateAllPricesCompleted is null the completion is dropped, along with any error or cancellation it
             // carries. Nothing else reports it.
-            if ((this.j != null)) {
+            if ((this.ProductUpdateAllPricesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. After an error
                 // or a cancellation, Results may hold no return value.
-                this.j(this, new ProductUpdateAllPricesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateAllPricesCompleted(this, new ProductUpdateAllPricesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -133,10 +133,10 @@ namespace WebService {
         }
         
         private void OnProductUpdateBrandOperationCompleted(object arg) {
-            // When k is null the completion and any error in it are dropped.
-            if ((this.k != null)) {
+            // When ProductUpdateBrandCompleted is null the completion and any error in it are dropped.
+            if ((this.ProductUpdateBrandCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new ProductUpdateBrandCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateBrandCompleted(this, new ProductUpdateBrandCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -182,10 +182,10 @@ namespace WebService {
         }
         
         private void OnProductUpdateDescriptionsOperationCompleted(object arg) {
-            // When l is null the completion and any error in it are dropped.
-            if ((this.l != null)) {
+            // When ProductUpdateDescriptionsCompleted is null the completion and any error in it are dropped.
+            if ((this.ProductUpdateDescriptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new ProductUpdateDescriptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateDescriptionsCompleted(this, new ProductUpdateDescriptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,10 +231,10 @@ namespace WebService {
         }
         
         private void OnProductUpdateHandlingOperationCompleted(object arg) {
-            // When m is null the completion and any error in it are dropped.
-            if ((this.m != null)) {
+            // When ProductUpdateHandlingCompleted is null the completion and any error in it are dropped.
+            if ((this.ProductUpdateHandlingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m(this, new ProductUpdateHandlingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateHandlingCompleted(this, new ProductUpdateHandlingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,10 +280,10 @@ namespace WebService {
         }
         
         private void OnProductUpdateImagesFileNameOperationCompleted(object arg) {
-            // When n is null the completion and any error in it are dropped.
-            if ((this.n != null)) {
+            // When ProductUpdateImagesFileNameCompleted is null the completion and any error in it are dropped.
+            if ((this.ProductUpdateImagesFileNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new ProductUpdateImagesFileNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateImagesFileNameCompleted(this, new ProductUpdateImagesFileNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -329,10 +329,10 @@ namespace WebService {
         }
         
         private void OnProductUpdateLanguageOperationCompleted(object arg) {
-            // When o is null the completion and any error in it are dropped.
-            if ((this.o != null)) {
+            // When ProductUpdateLanguageCompleted is null the completion and any error in it are dropped.
+            if ((this.ProductUpdateLanguageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new ProductUpdateLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateLanguageCompleted(this, new ProductUpdateLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,10 +378,10 @@ namespace WebService {
         }
         
         private void OnProductUpdateNameOperationCompleted(object arg) {
-            // When p is null the completion and any error in it are dropped.
-            if ((this.p != null)) {
+            // When ProductUpdateNameCompleted is null the completion and any error in it are dropped.
+            if ((this.ProductUpdateNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new ProductUpdateNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateNameCompleted(this, new ProductUpdateNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,10 +427,10 @@ namespace WebService {
         }
         
         private void OnProductUpdateItemCodeOperationCompleted(object arg) {
-            // When q is null the completion and any error in it are dropped.
-            if ((this.q != null)) {
+            // When ProductUpdateItemCodeCompleted is null the completion and any error in it are dropped.
+            if ((this.ProductUpdateItemCodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new ProductUpdateItemCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateItemCodeCompleted(this, new ProductUpdateItemCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -476,10 +476,10 @@ namespace WebService {
         }
         
         private void OnProductUpdateEcotaxTIOperationCompleted(object arg) {
-            // When r is null the completion and any error in it are dropped.
-            if ((this.r != null)) {
+            // When ProductUpdateEcotaxTICompleted is null the completion and any error in it are dropped.
+            if ((this.ProductUpdateEcotaxTICompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new ProductUpdateEcotaxTICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateEcotaxTICompleted(this, new ProductUpdateEcotaxTICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -525,10 +525,10 @@ namespace WebService {
         }
         
         private void OnProductUpdateEANCodeOperationCompleted(object arg) {
-            // When s is null the completion and any error in it are dropped.
-            if ((this.s != null)) {
+            // When ProductUpdateEANCodeCompletedEvent is null the completion and any error in it are dropped.
+            if ((this.ProductUpdateEANCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new ProductUpdateEANCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateEANCodeCompletedEvent(this, new ProductUpdateEANCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

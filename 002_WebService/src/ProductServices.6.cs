@@ -36,11 +36,11 @@ namespace WebService {
         private void OnProductUpdateItemConditionOperationCompleted(object arg) {
             // If this check fails, the result, any error and the cancellation flag are dropped and
             // nothing is reported. A failed call that nobody listens for therefore goes unseen.
-            if ((this.t != null)) {
+            if ((this.ProductUpdateItemConditionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is null when Error is set or the call was cancelled, so readers of the
                 // event must check Error and Cancelled before the result.
-                this.t(this, new ProductUpdateItemConditionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateItemConditionCompletedEvent(this, new ProductUpdateItemConditionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -111,9 +111,9 @@ namespace WebService {
         /// set in the checked field, the outcome is discarded silently.
         /// </summary>
         private void OnProductUpdateGuaranteeOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.ProductUpdateGuaranteeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new ProductUpdateGuaranteeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateGuaranteeCompletedEvent(this, new ProductUpdateGuaranteeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,9 +155,9 @@ namespace WebService {
         }
         
         private void OnProductUpdateUnitsForSaleOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.ProductUpdateUnitsForSaleCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new ProductUpdateUnitsForSaleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateUnitsForSaleCompletedEvent(this, new ProductUpdateUnitsForSaleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,9 +200,9 @@ namespace WebService {
         }
         
         private void OnProductUpdateCostOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.ProductUpdateCostCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new ProductUpdateCostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateCostCompletedEvent(this, new ProductUpdateCostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace WebService {
         }
         
         private void OnProductUpdateItemInStockOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.ProductUpdateItemInStockCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new ProductUpdateItemInStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateItemInStockCompletedEvent(this, new ProductUpdateItemInStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,9 +289,9 @@ namespace WebService {
         }
         
         private void OnProductUpdatePriceOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.ProductUpdatePriceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new ProductUpdatePriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdatePriceCompletedEvent(this, new ProductUpdatePriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace WebService {
         /// price operations arrive through their own handlers.
         /// </summary>
         private void OnProductUpdatePrice1OperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.ProductUpdatePrice1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new ProductUpdatePrice1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdatePrice1CompletedEvent(this, new ProductUpdatePrice1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -383,9 +383,9 @@ namespace WebService {
         }
         
         private void OnProductUpdatePrice2OperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.ProductUpdatePrice2CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new ProductUpdatePrice2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdatePrice2CompletedEvent(this, new ProductUpdatePrice2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -423,9 +423,9 @@ namespace WebService {
         }
         
         private void OnProductUpdatePrice3OperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.ProductUpdatePrice3CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new ProductUpdatePrice3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdatePrice3CompletedEvent(this, new ProductUpdatePrice3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -463,9 +463,9 @@ namespace WebService {
         }
         
         private void OnProductUpdatePrice4OperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.ProductUpdatePrice4CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new ProductUpdatePrice4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdatePrice4CompletedEvent(this, new ProductUpdatePrice4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -509,9 +509,9 @@ namespace WebService {
         }
         
         private void OnProductUpdateQuantityInStockOperationCompleted(object arg) {
-            if ((this.ad != null)) {
+            if ((this.ProductUpdateQuantityInStockCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new ProductUpdateQuantityInStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateQuantityInStockCompletedEvent(this, new ProductUpdateQuantityInStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

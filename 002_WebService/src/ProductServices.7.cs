@@ -52,16 +52,16 @@ namespace WebService {
         }
         
         private void OnProductUpdateQuantityReorderOperationCompleted(object arg) {
-            // When ae is null the finished call's results, error and cancellation flag are dropped
+            // When ProductUpdateQuantityReorderCompletedEvent is null the finished call's results, error and cancellation flag are dropped
             // here. A failed background update then goes unnoticed, because nothing is thrown on
             // this path.
-            if ((this.ae != null)) {
+            if ((this.ProductUpdateQuantityReorderCompletedEvent != null)) {
                 // InvokeAsync hands this callback an InvokeCompletedEventArgs, so the cast holds
                 // for every call routed through ProductUpdateQuantityReorderOperationCompleted.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed along instead of thrown. A handler must check
                 // them before reading any result.
-                this.ae(this, new ProductUpdateQuantityReorderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateQuantityReorderCompletedEvent(this, new ProductUpdateQuantityReorderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -113,12 +113,12 @@ namespace WebService {
         }
         
         private void OnProductUpdateSEOPropertiesOperationCompleted(object arg) {
-            // With af null the outcome, including any error, is discarded.
-            if ((this.af != null)) {
+            // With ProductUpdateSEOPropertiesCompletedEvent null the outcome, including any error, is discarded.
+            if ((this.ProductUpdateSEOPropertiesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw results array is passed along unchanged. Error and Cancelled must be
                 // checked before the result is used.
-                this.af(this, new ProductUpdateSEOPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateSEOPropertiesCompletedEvent(this, new ProductUpdateSEOPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,10 +166,10 @@ namespace WebService {
         }
         
         private void OnProductUpdateShipPriceOperationCompleted(object arg) {
-            // If ag is null the completed call is dropped silently, error included.
-            if ((this.ag != null)) {
+            // If ProductUpdateShipPriceCompletedEvent is null the completed call is dropped silently, error included.
+            if ((this.ProductUpdateShipPriceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new ProductUpdateShipPriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateShipPriceCompletedEvent(this, new ProductUpdateShipPriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -217,10 +217,10 @@ namespace WebService {
         }
         
         private void OnProductUpdateTaxRateOperationCompleted(object arg) {
-            // Nothing observes the outcome when ah is null.
-            if ((this.ah != null)) {
+            // Nothing observes the outcome when ProductUpdateTaxRateCompletedEvent is null.
+            if ((this.ProductUpdateTaxRateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new ProductUpdateTaxRateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateTaxRateCompletedEvent(this, new ProductUpdateTaxRateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -267,10 +267,10 @@ namespace WebService {
         }
         
         private void OnProductUpdateWeightAndDimensionsOperationCompleted(object arg) {
-            // With ai null the result and any error are thrown away.
-            if ((this.ai != null)) {
+            // With ProductUpdateWeightAndDimensionsCompletedEvent null the result and any error are thrown away.
+            if ((this.ProductUpdateWeightAndDimensionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new ProductUpdateWeightAndDimensionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateWeightAndDimensionsCompletedEvent(this, new ProductUpdateWeightAndDimensionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -317,10 +317,10 @@ namespace WebService {
         }
         
         private void OnProductCountOperationCompleted(object arg) {
-            // When aj is null the count and any error are lost.
-            if ((this.aj != null)) {
+            // When ProductCountCompletedEvent is null the count and any error are lost.
+            if ((this.ProductCountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new ProductCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductCountCompletedEvent(this, new ProductCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -368,10 +368,10 @@ namespace WebService {
         }
         
         private void OnProductGetOperationCompleted(object arg) {
-            // A null ak means the fetched product and any error are discarded.
-            if ((this.ak != null)) {
+            // A null ProductGetCompletedEvent means the fetched product and any error are discarded.
+            if ((this.ProductGetCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new ProductGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetCompletedEvent(this, new ProductGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -416,10 +416,10 @@ namespace WebService {
         }
         
         private void OnProductGetCategoriesOperationCompleted(object arg) {
-            // With al null the outcome is not reported anywhere.
-            if ((this.al != null)) {
+            // With ProductGetCategoriesCompletedEvent null the outcome is not reported anywhere.
+            if ((this.ProductGetCategoriesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new ProductGetCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetCategoriesCompletedEvent(this, new ProductGetCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -465,10 +465,10 @@ namespace WebService {
         }
         
         private void OnProductGetAllPricesOperationCompleted(object arg) {
-            // If am is null the prices and any error are dropped.
-            if ((this.am != null)) {
+            // If ProductGetAllPricesCompletedEvent is null the prices and any error are dropped.
+            if ((this.ProductGetAllPricesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new ProductGetAllPricesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetAllPricesCompletedEvent(this, new ProductGetAllPricesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,10 +513,10 @@ namespace WebService {
         }
         
         private void OnProductGetAvailabilityOperationCompleted(object arg) {
-            // Nothing receives the availability result when an is null.
-            if ((this.an != null)) {
+            // Nothing receives the availability result when ProductGetAvailabilityCompletedEvent is null.
+            if ((this.ProductGetAvailabilityCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new ProductGetAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetAvailabilityCompletedEvent(this, new ProductGetAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -561,10 +561,10 @@ namespace WebService {
         }
         
         private void OnProductGetBrandOperationCompleted(object arg) {
-            // A null ao drops the brand result and any error silently.
-            if ((this.ao != null)) {
+            // A null ProductGetBrandCompletedEvent drops the brand result and any error silently.
+            if ((this.ProductGetBrandCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new ProductGetBrandCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetBrandCompletedEvent(this, new ProductGetBrandCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -56,14 +56,14 @@ namespace WebService {
         }
         
         private void OnProductGetGuaranteeOperationCompleted(object arg) {
-            // If bl is null the completion is dropped: the result and any Error are discarded
+            // If ProductGetGuaranteeCompleted is null the completion is dropped: the result and any Error are discarded
             // without notice, so a failed call goes unseen.
-            if ((this.bl != null)) {
+            if ((this.ProductGetGuaranteeCompleted != null)) {
                 // The base class builds arg as InvokeCompletedEventArgs. Results holds the
                 // deserialized return value at index 0. Error carries a transport or SOAP fault
                 // that was caught rather than thrown.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new ProductGetGuaranteeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetGuaranteeCompleted(this, new ProductGetGuaranteeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -120,13 +120,13 @@ namespace WebService {
         }
         
         /// <summary>
-        /// Reports completion of ProductGetUnitsForSale only when bm is non-null; otherwise the
+        /// Reports completion of ProductGetUnitsForSale only when ProductGetUnitsForSaleCompleted is non-null; otherwise the
         /// outcome, including any Error, is lost.
         /// </summary>
         private void OnProductGetUnitsForSaleOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.ProductGetUnitsForSaleCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new ProductGetUnitsForSaleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetUnitsForSaleCompleted(this, new ProductGetUnitsForSaleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,9 +164,9 @@ namespace WebService {
         }
         
         private void OnProductGetCostOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.ProductGetCostCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new ProductGetCostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetCostCompleted(this, new ProductGetCostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,9 +204,9 @@ namespace WebService {
         }
         
         private void OnProductGetDiscountGridCodeOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.ProductGetDiscountGridCodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new ProductGetDiscountGridCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetDiscountGridCodeCompleted(this, new ProductGetDiscountGridCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,9 +250,9 @@ namespace WebService {
         }
         
         private void OnProductGetListOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.ProductGetListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new ProductGetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetListCompleted(this, new ProductGetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,9 +301,9 @@ namespace WebService {
         }
         
         private void OnProductUpdateItemQtyListOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.ProductUpdateItemQtyListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new ProductUpdateItemQtyListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductUpdateItemQtyListCompleted(this, new ProductUpdateItemQtyListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -346,11 +346,11 @@ namespace WebService {
         }
         
         private void OnProductAddCrossSellItemOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.ProductAddCrossSellItemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // invokeArgs.Cancelled is passed through, so a call cancelled through the base
                 // class still reaches the handler with its userState.
-                this.br(this, new ProductAddCrossSellItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductAddCrossSellItemCompleted(this, new ProductAddCrossSellItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace WebService {
         }
         
         private void OnProductAddUpSellItemOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.ProductAddUpSellItemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new ProductAddUpSellItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductAddUpSellItemCompleted(this, new ProductAddUpSellItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -7,14 +7,6 @@ namespace WebService {
     using System.Web.Services;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ProductServicesSoap", Namespace="http://webservices.valnetia.com/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LinkedProductBaseEntity))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SoapResultService))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ValnetiaEntity))]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ProductServices : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <remarks/>
@@ -226,21 +218,6 @@ namespace WebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
-    public class WSIdentitySoap {
-        
-        /// <remarks/>
-        public string Appid;
-        
-        /// <remarks/>
-        public string Token;
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LinkedProductEntity))]
     public class LinkedProductBaseEntity {
         
@@ -266,13 +243,17 @@ namespace WebService {
         public int Position;
     }
     
-
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
+    public class LinkedProductEntity : LinkedProductBaseEntity {
+    }
+    
+
+    /// <remarks/>
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OptionTypesEntity))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TaxClassEntity))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiscountRuleIdEntity))]
@@ -286,11 +267,7 @@ namespace WebService {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProductBaseEntity))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProductEntity))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TaxAmountEntity))]
-    public class ValnetiaEntity {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<int> OxID;
+    public partial class ValnetiaEntity {
     }
     
     /// <remarks/>
@@ -823,6 +800,34 @@ namespace WebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
+    public class ProductEntity : ProductBaseEntity {
+        
+        /// <remarks/>
+        public string ItemCode;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> QuantityInStock;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> QuantityReorder;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> UnitsForSale;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> ItemInStock;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
     public class PriceVATModeEntity {
         
         /// <remarks/>
@@ -831,5 +836,102 @@ namespace WebService {
 
         /// <remarks/>
         public bool VATIncluded;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
+    public class ProductListEntity {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("ProductID")]
+        public ProductIdEntity[] ProductIDs;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
+    public class ProductData {
+        
+        /// <remarks/>
+        public ProductEntity Product;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
+    public class ProductListData {
+        
+        /// <remarks/>
+        public ProductListEntity ProductList;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
+    public class ProductResultData {
+        
+        /// <remarks/>
+        public ProductIdEntity ProductId;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
+    public class SoapDataResultServiceOfProductDataProductEntity : SoapResultService {
+        
+        /// <remarks/>
+        public ProductData Data;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
+    public class SoapDataResultServiceOfProductListDataProductListEntity : SoapResultService {
+        
+        /// <remarks/>
+        public ProductListData Data;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
+    public class SoapDataResultServiceOfProductResultDataProductIdEntity : SoapResultService {
+        
+        /// <remarks/>
+        public ProductResultData Data;
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
+    public class SummaryListResultService : SoapResultService {
+        
+        /// <remarks/>
+        public SoapDataResultServiceOfOxIdDataInt32[] SummaryList;
     }
 }

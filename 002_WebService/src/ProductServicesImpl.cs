@@ -31,17 +31,17 @@ namespace WebService
         }
         
         /// <summary>
-        /// Runs on the context captured by InvokeAsync. When this.ba is null nothing is raised, and
+        /// Runs on the context captured by InvokeAsync. When this.ProductGetQuantityReorderCompleted is null nothing is raised, and
         /// the results are dropped without notice, including any error or cancellation.
         /// </summary>
         private void OnProductGetQuantityReorderOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.ProductGetQuantityReorderCompleted != null)) {
                 // The base class passes an InvokeCompletedEventArgs to this callback, which is
                 // what makes the cast hold.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are handed on unchanged, so a failed call reaches
                 // the handler as data rather than as a thrown exception.
-                this.ba(this, new ProductGetQuantityReorderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetQuantityReorderCompleted(this, new ProductGetQuantityReorderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,12 +102,12 @@ namespace WebService
         }
         
         /// <summary>
-        /// When this.bb is null nothing is raised, and the reply or error of the call is lost.
+        /// When this.ProductGetSEOPropertiesCompleted is null nothing is raised, and the reply or error of the call is lost.
         /// </summary>
         private void OnProductGetSEOPropertiesOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.ProductGetSEOPropertiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new ProductGetSEOPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetSEOPropertiesCompleted(this, new ProductGetSEOPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -158,12 +158,12 @@ namespace WebService
         }
         
         /// <summary>
-        /// When this.bc is null the outcome of the call, including any error, is discarded.
+        /// When this.ProductGetShipPriceCompleted is null the outcome of the call, including any error, is discarded.
         /// </summary>
         private void OnProductGetShipPriceOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.ProductGetShipPriceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new ProductGetShipPriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetShipPriceCompleted(this, new ProductGetShipPriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -212,12 +212,12 @@ namespace WebService
         }
         
         /// <summary>
-        /// When this.bd is null the outcome of the call is discarded without notice.
+        /// When this.ProductGetTaxRateCompleted is null the outcome of the call is discarded without notice.
         /// </summary>
         private void OnProductGetTaxRateOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.ProductGetTaxRateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new ProductGetTaxRateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetTaxRateCompleted(this, new ProductGetTaxRateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,12 +266,12 @@ namespace WebService
         }
         
         /// <summary>
-        /// When this.be is null the outcome of the call is discarded without notice.
+        /// When this.ProductGetWeightAndDimensionsCompleted is null the outcome of the call is discarded without notice.
         /// </summary>
         private void OnProductGetWeightAndDimensionsOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.ProductGetWeightAndDimensionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new ProductGetWeightAndDimensionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetWeightAndDimensionsCompleted(this, new ProductGetWeightAndDimensionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,12 +320,12 @@ namespace WebService
         }
         
         /// <summary>
-        /// When this.bf is null the outcome of the call is discarded without notice.
+        /// When this.ProductGetLanguageCompleted is null the outcome of the call is discarded without notice.
         /// </summary>
         private void OnProductGetLanguageOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.ProductGetLanguageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new ProductGetLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetLanguageCompleted(this, new ProductGetLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -374,12 +374,12 @@ namespace WebService
         }
         
         /// <summary>
-        /// When this.bg is null the outcome of the call is discarded without notice.
+        /// When this.ProductGetNameCompleted is null the outcome of the call is discarded without notice.
         /// </summary>
         private void OnProductGetNameOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.ProductGetNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new ProductGetNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetNameCompleted(this, new ProductGetNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,12 +428,12 @@ namespace WebService
         }
         
         /// <summary>
-        /// When this.bh is null the outcome of the call is discarded without notice.
+        /// When this.ProductGetItemInStockCompleted is null the outcome of the call is discarded without notice.
         /// </summary>
         private void OnProductGetItemInStockOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.ProductGetItemInStockCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new ProductGetItemInStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetItemInStockCompleted(this, new ProductGetItemInStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -482,12 +482,12 @@ namespace WebService
         }
         
         /// <summary>
-        /// When this.bi is null the outcome of the call is discarded without notice.
+        /// When this.ProductGetEcotaxTICompleted is null the outcome of the call is discarded without notice.
         /// </summary>
         private void OnProductGetEcotaxTIOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.ProductGetEcotaxTICompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new ProductGetEcotaxTICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetEcotaxTICompleted(this, new ProductGetEcotaxTICompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -536,12 +536,12 @@ namespace WebService
         }
         
         /// <summary>
-        /// When this.bj is null the outcome of the call is discarded without notice.
+        /// When this.ProductGetEANCodeCompleted is null the outcome of the call is discarded without notice.
         /// </summary>
         private void OnProductGetEANCodeOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.ProductGetEANCodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new ProductGetEANCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetEANCodeCompleted(this, new ProductGetEANCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -590,12 +590,12 @@ namespace WebService
         }
         
         /// <summary>
-        /// When this.bk is null the outcome of the call is discarded without notice.
+        /// When this.ProductGetItemConditionCompleted is null the outcome of the call is discarded without notice.
         /// </summary>
         private void OnProductGetItemConditionOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.ProductGetItemConditionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new ProductGetItemConditionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetItemConditionCompleted(this, new ProductGetItemConditionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -72,12 +72,12 @@ namespace WebService {
         /// that the base class built for this operation.
         /// </summary>
         private void OnProductGetDescriptionsOperationCompleted(object arg) {
-            // When ap is null nothing is raised, so the outcome, including any Error, goes
+            // When ProductGetDescriptionsCompletedEvent is null nothing is raised, so the outcome, including any Error, goes
             // unobserved.
-            if ((this.ap != null)) {
+            if ((this.ProductGetDescriptionsCompletedEvent != null)) {
                 // Results, Error, Cancelled and UserState are passed through unchanged.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new ProductGetDescriptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetDescriptionsCompletedEvent(this, new ProductGetDescriptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -120,10 +120,10 @@ namespace WebService {
         }
 
         private void OnProductGetHandlingOperationCompleted(object arg) {
-            // When aq is null nothing is raised and the outcome is dropped.
-            if ((this.aq != null)) {
+            // When ProductGetHandlingCompletedEvent is null nothing is raised and the outcome is dropped.
+            if ((this.ProductGetHandlingCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new ProductGetHandlingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetHandlingCompletedEvent(this, new ProductGetHandlingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -165,10 +165,10 @@ namespace WebService {
         }
 
         private void OnProductGetImageFilesNameOperationCompleted(object arg) {
-            // When ar is null nothing is raised and the outcome is dropped.
-            if ((this.ar != null)) {
+            // When ProductGetImageFilesNameCompletedEvent is null nothing is raised and the outcome is dropped.
+            if ((this.ProductGetImageFilesNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new ProductGetImageFilesNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetImageFilesNameCompletedEvent(this, new ProductGetImageFilesNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -210,10 +210,10 @@ namespace WebService {
         }
 
         private void OnProductGetItemCodeOperationCompleted(object arg) {
-            // When at is null nothing is raised and the outcome is dropped.
-            if ((this.at != null)) {
+            // When ProductGetItemCodeCompleted is null nothing is raised and the outcome is dropped.
+            if ((this.ProductGetItemCodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new ProductGetItemCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetItemCodeCompleted(this, new ProductGetItemCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -256,10 +256,10 @@ namespace WebService {
         }
 
         private void OnProductGetPriceOperationCompleted(object arg) {
-            // When au is null nothing is raised and the outcome is dropped.
-            if ((this.au != null)) {
+            // When ProductGetPriceCompleted is null nothing is raised and the outcome is dropped.
+            if ((this.ProductGetPriceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new ProductGetPriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetPriceCompleted(this, new ProductGetPriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -303,10 +303,10 @@ namespace WebService {
         }
 
         private void OnProductGetPrice1OperationCompleted(object arg) {
-            // When av is null nothing is raised and the outcome is dropped.
-            if ((this.av != null)) {
+            // When ProductGetPrice1Completed is null nothing is raised and the outcome is dropped.
+            if ((this.ProductGetPrice1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new ProductGetPrice1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetPrice1Completed(this, new ProductGetPrice1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -348,10 +348,10 @@ namespace WebService {
         }
 
         private void OnProductGetPrice2OperationCompleted(object arg) {
-            // When aw is null nothing is raised and the outcome is dropped.
-            if ((this.aw != null)) {
+            // When ProductGetPrice2Completed is null nothing is raised and the outcome is dropped.
+            if ((this.ProductGetPrice2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new ProductGetPrice2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetPrice2Completed(this, new ProductGetPrice2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -393,10 +393,10 @@ namespace WebService {
         }
 
         private void OnProductGetPrice3OperationCompleted(object arg) {
-            // When ax is null nothing is raised and the outcome is dropped.
-            if ((this.ax != null)) {
+            // When ProductGetPrice3Completed is null nothing is raised and the outcome is dropped.
+            if ((this.ProductGetPrice3Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new ProductGetPrice3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetPrice3Completed(this, new ProductGetPrice3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -438,10 +438,10 @@ namespace WebService {
         }
 
         private void OnProductGetPrice4OperationCompleted(object arg) {
-            // When ay is null nothing is raised and the outcome is dropped.
-            if ((this.ay != null)) {
+            // When ProductGetPrice4Completed is null nothing is raised and the outcome is dropped.
+            if ((this.ProductGetPrice4Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new ProductGetPrice4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetPrice4Completed(this, new ProductGetPrice4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -483,10 +483,10 @@ namespace WebService {
         }
 
         private void OnProductGetQuantityInStockOperationCompleted(object arg) {
-            // When az is null nothing is raised and the outcome is dropped.
-            if ((this.az != null)) {
+            // When ProductGetQuantityInStockCompleted is null nothing is raised and the outcome is dropped.
+            if ((this.ProductGetQuantityInStockCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new ProductGetQuantityInStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductGetQuantityInStockCompleted(this, new ProductGetQuantityInStockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -1,0 +1,194 @@
+namespace WebService.Tests {
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Linq;
+    using System.Reflection;
+    using System.Threading.Tasks;
+    using Xunit;
+
+    public class ProductServiceTests {
+
+        private static readonly WSIdentitySoap Identity = StandIn.Identity;
+
+        private readonly ProductServices service = new ProductServices { Url = StandIn.Url };
+
+        private int Add(string sku) {
+            SoapDataResultServiceOfOxIdDataInt32 added = this.service.ProductAdd(Identity, new ProductEntity {
+                ItemSKU = sku, Name = "Lamp", Brand = new BrandEntity { Name = "Lux" }, QuantityInStock = 5,
+                Price = new PriceVATModeEntity { Value = 20, VATIncluded = true } });
+            Assert.Equal(0, added.StatusCode);
+            return added.Data.OxID;
+        }
+
+        private ProductEntity Get(int id) {
+            SoapDataResultServiceOfProductDataProductEntity read = this.service.ProductGet(Identity, new ProductIdEntity { OxID = id });
+            Assert.Equal(0, read.StatusCode);
+            return read.Data.Product;
+        }
+
+        private static ProductIdEntity Key(int id) {
+            return new ProductIdEntity { OxID = id };
+        }
+
+        [Fact]
+        public void P1_every_create_stores_a_new_product() {
+            int added = this.Add("P1");
+            int imported = this.service.ProductImport(Identity, new ProductEntity { ItemSKU = "P1-import", Name = "Desk" }).Data.OxID;
+            ProductIdEntity v2 = this.service.ProductV2Add(Identity, new ProductEntity { ItemSKU = "P1-v2" }).Data.ProductId;
+            ProductIdEntity v2Import = this.service.ProductV2Import(Identity, new ProductEntity { ItemSKU = "P1-v2-import" }).Data.ProductId;
+            int copy = this.service.ProductDuplicate(Identity, new ProductEntity { OxID = added }).Data.OxID;
+            Assert.Equal(5, new int?[] { added, imported, v2.OxID, v2Import.OxID, copy }.Distinct().Count());
+            Assert.Equal("P1-v2", v2.ItemSKU);
+            Assert.Equal("Desk", this.Get(imported).Name);
+            Assert.Equal("P1-v2-import", this.Get(v2Import.OxID.Value).ItemSKU);
+            ProductEntity duplicate = this.Get(copy);
+            Assert.Equal("Lamp", duplicate.Name);
+            Assert.Equal(copy, duplicate.OxID);
+        }
+
+        [Fact]
+        public void P2_reads_return_the_stored_product_and_its_properties() {
+            int id = this.Add("P2");
+            ProductEntity product = this.Get(id);
+            Assert.Equal("P2", product.ItemSKU);
+            Assert.Equal("Lux", product.Brand.Name);
+            Assert.Equal(20, product.Price.Value);
+            Assert.Equal("Lamp", this.service.ProductGetName(Identity, new ProductIdEntity { ItemSKU = "P2" }).Data.Product.Name);
+            Assert.Equal("Lux", this.service.ProductGetBrand(Identity, Key(id)).Data.Product.Brand.Name);
+            Assert.Equal(5, this.service.ProductGetQuantityInStock(Identity, Key(id)).Data.Product.QuantityInStock);
+            ProductEntity price = this.service.ProductGetPrice(Identity, Key(id)).Data.Product;
+            Assert.True(price.Price.VATIncluded);
+            Assert.Null(price.Name);
+        }
+
+        [Fact]
+        public void P3_updates_change_the_fields_they_name_and_no_others() {
+            int id = this.Add("P3");
+            this.service.ProductUpdateName(Identity, new ProductEntity { OxID = id, Name = "Chair" });
+            this.service.ProductUpdateQuantityReorder(Identity, new ProductEntity { OxID = id, QuantityReorder = 7, Name = "ignored" });
+            this.service.ProductUpdateCategories(Identity, new ProductEntity { OxID = id, Category1 = new CategoryEntity { Name = "Home" } });
+            this.service.ProductUpdateAllPrices(Identity, new ProductEntity { OxID = id, Price2 = new PriceVATModeEntity { Value = 9 } });
+            ProductEntity product = this.Get(id);
+            Assert.Equal("Chair", product.Name);
+            Assert.Equal(7, product.QuantityReorder);
+            Assert.Equal("Home", product.Category1.Name);
+            Assert.Equal(9, product.Price2.Value);
+            Assert.Null(product.Price);
+            Assert.Equal("Lux", product.Brand.Name);
+            Assert.Equal(0, this.service.ProductUpdate(Identity, new ProductEntity { OxID = id, ItemSKU = "P3", Name = "Sofa" }).StatusCode);
+            Assert.Equal("Sofa", this.service.ProductGetName(Identity, Key(id)).Data.Product.Name);
+            Assert.Null(this.Get(id).Brand);
+        }
+
+        [Fact]
+        public void P4_ProductUpdateItemQtyList_sets_the_stock_of_each_item_and_reports_each() {
+            int id = this.Add("P4");
+            SummaryListResultService summary = this.service.ProductUpdateItemQtyList(Identity, new UpdateItemStockEntity[] {
+                new UpdateItemStockEntity { ItemSKU = "P4", QtyInStock = 42 },
+                new UpdateItemStockEntity { ItemSKU = "no such item", QtyInStock = 1 } });
+            Assert.Equal(42, this.Get(id).QuantityInStock);
+            Assert.Equal(id, summary.SummaryList[0].Data.OxID);
+            Assert.NotEqual(0, summary.SummaryList[1].StatusCode);
+            Assert.NotEqual(0, summary.StatusCode);
+        }
+
+        [Fact]
+        public void P5_count_and_list_read_the_store() {
+            int before = this.service.ProductCount(Identity).Data.OxID;
+            int id = this.Add("P5");
+            Assert.True(this.service.ProductCount(Identity).Data.OxID > before);
+            ProductIdEntity[] listed = this.service.ProductGetList(Identity, new ProductListEntity()).Data.ProductList.ProductIDs;
+            Assert.Contains(listed, p => p.OxID == id && p.ItemSKU == "P5");
+        }
+
+        [Fact]
+        public void P6_related_items_are_kept_per_product() {
+            ProductIdEntity item = Key(this.Add("P6"));
+            ProductIdEntity other = Key(this.Add("P6-other"));
+            RelatedProductEntity related = new RelatedProductEntity { Item = item, RelatedItem = other };
+            LinkedProductEntity linked = new LinkedProductEntity { Item = item, LinkedItem = other };
+            Assert.Equal(0, this.service.ProductAddCrossSellItem(Identity, related).StatusCode);
+            Assert.NotEqual(0, this.service.ProductDeleteUpSellItem(Identity, related).StatusCode);
+            Assert.Equal(0, this.service.ProductDeleteCrossSellItem(Identity, related).StatusCode);
+            Assert.NotEqual(0, this.service.ProductDeleteCrossSellItem(Identity, related).StatusCode);
+            this.service.ProductAddUpSellItem(Identity, related);
+            this.service.ProductAddLinkedItem(Identity, linked);
+            Assert.Equal(0, this.service.ProductDeleteAllUpSellItems(Identity, item).StatusCode);
+            Assert.NotEqual(0, this.service.ProductDeleteUpSellItem(Identity, related).StatusCode);
+            Assert.Equal(0, this.service.ProductDeleteLinkedItem(Identity, linked).StatusCode);
+            this.service.ProductAddLinkedItem(Identity, linked);
+            this.service.ProductDeleteAllLinkedItems(Identity, item);
+            Assert.NotEqual(0, this.service.ProductDeleteLinkedItem(Identity, linked).StatusCode);
+            this.service.ProductAddCrossSellItem(Identity, related);
+            this.service.ProductDeleteAllCrossSellItems(Identity, item);
+            Assert.NotEqual(0, this.service.ProductDeleteCrossSellItem(Identity, related).StatusCode);
+            Assert.NotEqual(0, this.service.ProductAddCrossSellItem(Identity, new RelatedProductEntity { Item = item, RelatedItem = Key(-1) }).StatusCode);
+        }
+
+        [Fact]
+        public void P7_ProductDelete_removes_the_product() {
+            ProductIdEntity key = Key(this.Add("P7"));
+            Assert.Equal(0, this.service.ProductDelete(Identity, key).StatusCode);
+            SoapDataResultServiceOfProductDataProductEntity gone = this.service.ProductGet(Identity, key);
+            Assert.NotEqual(0, gone.StatusCode);
+            Assert.NotEmpty(gone.ErrorDetails);
+            Assert.NotEqual(0, this.service.ProductUpdateName(Identity, new ProductEntity { OxID = key.OxID, Name = "x" }).StatusCode);
+            Assert.NotEqual(0, this.service.ProductDelete(Identity, key).StatusCode);
+        }
+
+        // Each ProductXAsync must raise ProductXCompleted with the server's reply and the caller's state.
+        [Fact]
+        public async Task Every_Async_operation_raises_its_Completed_event() {
+            int id = this.Add("events");
+            int other = this.Add("events-other");
+            int doomed = this.Add("events-delete");
+            Dictionary<string, TaskCompletionSource<AsyncCompletedEventArgs>> done = new Dictionary<string, TaskCompletionSource<AsyncCompletedEventArgs>>();
+            foreach (MethodInfo call in typeof(ProductServices).GetMethods().Where(m => m.Name.EndsWith("Async") && m.Name != "CancelAsync" && m.GetParameters().Last().Name == "userState")) {
+                string operation = call.Name.Substring(0, call.Name.Length - "Async".Length);
+                TaskCompletionSource<AsyncCompletedEventArgs> completed = new TaskCompletionSource<AsyncCompletedEventArgs>();
+                done.Add(operation, completed);
+                EventInfo raised = typeof(ProductServices).GetEvent(operation + "Completed");
+                raised.AddEventHandler(this.service, Delegate.CreateDelegate(raised.EventHandlerType, completed, typeof(ProductServiceTests).GetMethod("Complete", BindingFlags.NonPublic | BindingFlags.Static)));
+                Type argument = call.GetParameters()[1].ParameterType;
+                object[] args = argument == typeof(object) ? new object[] { Identity, operation }
+                    : new object[] { Identity, Argument(argument, operation == "ProductDelete" ? doomed : id, other), operation };
+                call.Invoke(this.service, args);
+            }
+            Assert.Equal(76, done.Count);
+            await Task.WhenAny(Task.WhenAll(done.Values.Select(d => d.Task)), Task.Delay(30000));
+            Assert.Empty(done.Where(d => !d.Value.Task.IsCompleted).Select(d => d.Key));
+            foreach (KeyValuePair<string, TaskCompletionSource<AsyncCompletedEventArgs>> operation in done) {
+                AsyncCompletedEventArgs e = await operation.Value.Task;
+                Assert.Null(e.Error);
+                Assert.Equal(operation.Key, e.UserState);
+                SoapResultService reply = (SoapResultService)e.GetType().GetProperty("Result").GetValue(e);
+                Assert.NotNull(reply);
+                ProductEntity product = (reply as SoapDataResultServiceOfProductDataProductEntity)?.Data.Product;
+                Assert.True(product == null || product.OxID == id, operation.Key);
+            }
+        }
+
+        private static void Complete(TaskCompletionSource<AsyncCompletedEventArgs> completed, object sender, AsyncCompletedEventArgs e) {
+            completed.SetResult(e);
+        }
+
+        private static object Argument(Type type, int id, int other) {
+            if (type == typeof(RelatedProductEntity)) {
+                return new RelatedProductEntity { Item = Key(id), RelatedItem = Key(other) };
+            }
+            if (type == typeof(LinkedProductEntity)) {
+                return new LinkedProductEntity { Item = Key(id), LinkedItem = Key(other) };
+            }
+            if (type == typeof(UpdateItemStockEntity[])) {
+                return new UpdateItemStockEntity[] { new UpdateItemStockEntity { OxID = id, QtyInStock = 3 } };
+            }
+            if (type == typeof(ProductListEntity)) {
+                return new ProductListEntity();
+            }
+            ProductIdEntity key = (ProductIdEntity)Activator.CreateInstance(type);
+            key.OxID = id;
+            return key;
+        }
+    }
+}
