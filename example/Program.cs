@@ -37,6 +37,13 @@ namespace Example {
             Console.WriteLine("ProductAdd: status " + product.StatusCode + ", product " + product.Data.OxID);
             ProductEntity mug = products.ProductGet(identity, new ProductIdEntity { OxID = product.Data.OxID }).Data.Product;
             Console.WriteLine("ProductGet: product " + mug.OxID + " " + mug.ItemSKU + " " + mug.Name + " at " + mug.Price.Value + ", " + mug.QuantityInStock + " in stock");
+
+            UserServices users = new UserServices();
+            SoapDataResultServiceOfOxIdDataInt32 user = users.UserAdd(identity, new UserEntity {
+                Email = "ann@example.org", FirstName = "Ann", LastName = "Smith", BillingAddress = new AddressBO { City = "Paris", CountryISOCode = "FR" } });
+            Console.WriteLine("UserAdd: status " + user.StatusCode + ", user " + user.Data.OxID);
+            UserEntity ann = users.UserGet(identity, new UserIdEntity { OxID = user.Data.OxID }).Data.User;
+            Console.WriteLine("UserGet: user " + ann.OxID + " " + ann.FirstName + " " + ann.LastName + " <" + ann.Email + ">, " + ann.BillingAddress.City);
         }
     }
 }

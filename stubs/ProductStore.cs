@@ -1,49 +1,23 @@
 // Stand-in for the remote product service: keeps products in memory and answers the ProductServices operations.
 namespace WebService.Stubs {
-    using System;
     using System.Collections.Generic;
     using System.Linq;
-    using System.Reflection;
 
-    public class ProductStore {
-
-        private readonly Dictionary<int, ProductEntity> products = new Dictionary<int, ProductEntity>();
+    public class ProductStore : Store<ProductEntity> {
 
         // Cross-sell, up-sell and linked items, kept per product by the kind of link.
         private readonly Dictionary<string, List<int>> related = new Dictionary<string, List<int>>();
-
-        private int lastId;
 
         private static readonly string[] Prices = { "Price", "Price1", "Price2", "Price3", "Price4", "Price5", "Price6", "Price7", "Price8", "Price9" };
 
         // A product is named by its OxID, or by its ItemSKU when the OxID is left out.
         private ProductEntity Find(ProductIdEntity id) {
-            ProductEntity product = id == null ? null : id.OxID != null
-                ? (this.products.ContainsKey(id.OxID.Value) ? this.products[id.OxID.Value] : null)
-                : this.products.Values.FirstOrDefault(p => p.ItemSKU == id.ItemSKU && (id.ProductLanguage == null || p.ProductLanguage == id.ProductLanguage));
-            return product ?? throw new KeyNotFoundException("Product " + (id == null ? "" : id.OxID?.ToString() ?? id.ItemSKU) + " not found");
-        }
-
-        private static void Copy(ProductEntity from, ProductEntity to, IEnumerable<string> fields) {
-            foreach (string name in fields) {
-                FieldInfo field = typeof(ProductEntity).GetField(name);
-                field.SetValue(to, field.GetValue(from));
-            }
-        }
-
-        private static IEnumerable<string> All() {
-            return typeof(ProductEntity).GetFields().Select(f => f.Name).Where(n => n != "OxID");
-        }
-
-        private static SoapDataResultServiceOfOxIdDataInt32 Id(int? id) {
-            return new SoapDataResultServiceOfOxIdDataInt32 { Data = new OxIdData { OxID = id.Value } };
+            ProductEntity bySku = id == null || id.OxID != null ? null : this.items.Values.FirstOrDefault(p => p.ItemSKU == id.ItemSKU && (id.ProductLanguage == null || p.ProductLanguage == id.ProductLanguage));
+            return this.Find(id?.OxID ?? bySku?.OxID, id?.ItemSKU);
         }
 
         private SoapDataResultServiceOfOxIdDataInt32 Store(ProductEntity product) {
-            ProductEntity stored = new ProductEntity { OxID = ++this.lastId };
-            Copy(product, stored, All());
-            this.products.Add(stored.OxID.Value, stored);
-            return Id(stored.OxID);
+            return Id(this.Add(product, All()).OxID);
         }
 
         private static SoapDataResultServiceOfProductResultDataProductIdEntity V2(ProductEntity product) {
@@ -102,11 +76,11 @@ namespace WebService.Stubs {
         }
 
         public SoapDataResultServiceOfProductResultDataProductIdEntity ProductV2Add(WSIdentitySoap WSIdentitySoap, ProductEntity Product) {
-            return V2(this.products[this.Store(Product).Data.OxID]);
+            return V2(this.items[this.Store(Product).Data.OxID]);
         }
 
         public SoapDataResultServiceOfProductResultDataProductIdEntity ProductV2Import(WSIdentitySoap WSIdentitySoap, ProductEntity Product) {
-            return V2(this.products[this.Store(Product).Data.OxID]);
+            return V2(this.items[this.Store(Product).Data.OxID]);
         }
 
         public SoapDataResultServiceOfOxIdDataInt32 ProductDuplicate(WSIdentitySoap WSIdentitySoap, ProductEntity Product) {
@@ -114,12 +88,12 @@ namespace WebService.Stubs {
         }
 
         public SoapDataResultServiceOfOxIdDataInt32 ProductUpdate(WSIdentitySoap WSIdentitySoap, ProductEntity Product) {
-            return this.Update(Product, All().ToArray());
+            return this.Update(Product, All());
         }
 
         public SoapDataResultServiceOfOxIdDataInt32 ProductDelete(WSIdentitySoap WSIdentitySoap, ProductIdEntity ProductId) {
             ProductEntity product = this.Find(ProductId);
-            this.products.Remove(product.OxID.Value);
+            this.items.Remove(product.OxID.Value);
             foreach (string kind in new[] { "CrossSell", "UpSell", "Linked" }) {
                 this.related.Remove(kind + product.OxID);
             }
@@ -236,11 +210,11 @@ namespace WebService.Stubs {
 
         // The count comes back in the OxID of the result, the wrapper type the operation declares.
         public SoapDataResultServiceOfOxIdDataInt32 ProductCount(WSIdentitySoap WSIdentitySoap) {
-            return Id(this.products.Count);
+            return Id(this.items.Count);
         }
 
         public SoapDataResultServiceOfProductDataProductEntity ProductGet(WSIdentitySoap WSIdentitySoap, ProductIdEntity ProductId) {
-            return this.Get(ProductId, All().ToArray());
+            return this.Get(ProductId, All());
         }
 
         public SoapDataResultServiceOfProductDataProductEntity ProductGetCategories(WSIdentitySoap WSIdentitySoap, ProductIdEntity ProductId) {
@@ -360,7 +334,7 @@ namespace WebService.Stubs {
         }
 
         public SoapDataResultServiceOfProductListDataProductListEntity ProductGetList(WSIdentitySoap WSIdentitySoap, ProductListEntity ProductList) {
-            ProductList.ProductIDs = this.products.Values.OrderBy(p => p.OxID).Select(p => new ProductIdEntity { OxID = p.OxID, ItemSKU = p.ItemSKU, ProductLanguage = p.ProductLanguage }).ToArray();
+            ProductList.ProductIDs = this.items.Values.OrderBy(p => p.OxID).Select(p => new ProductIdEntity { OxID = p.OxID, ItemSKU = p.ItemSKU, ProductLanguage = p.ProductLanguage }).ToArray();
             return new SoapDataResultServiceOfProductListDataProductListEntity { Data = new ProductListData { ProductList = ProductList } };
         }
 

@@ -15,6 +15,7 @@ namespace WebService.Stubs {
             SoapHost host = new SoapHost("http://127.0.0.1:" + port + "/");
             host.Serve(typeof(OrderService), new OrderStore());
             host.Serve(typeof(ProductServices), new ProductStore());
+            host.Serve(typeof(UserServices), new UserStore());
             host.Start();
             return host;
         }

@@ -3,7 +3,6 @@ namespace WebService.Tests {
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Linq;
-    using System.Reflection;
     using System.Threading.Tasks;
     using Xunit;
 
@@ -137,40 +136,17 @@ namespace WebService.Tests {
             Assert.NotEqual(0, this.service.ProductDelete(Identity, key).StatusCode);
         }
 
-        // Each ProductXAsync must raise ProductXCompleted with the server's reply and the caller's state.
         [Fact]
         public async Task Every_Async_operation_raises_its_Completed_event() {
             int id = this.Add("events");
             int other = this.Add("events-other");
             int doomed = this.Add("events-delete");
-            Dictionary<string, TaskCompletionSource<AsyncCompletedEventArgs>> done = new Dictionary<string, TaskCompletionSource<AsyncCompletedEventArgs>>();
-            foreach (MethodInfo call in typeof(ProductServices).GetMethods().Where(m => m.Name.EndsWith("Async") && m.Name != "CancelAsync" && m.GetParameters().Last().Name == "userState")) {
-                string operation = call.Name.Substring(0, call.Name.Length - "Async".Length);
-                TaskCompletionSource<AsyncCompletedEventArgs> completed = new TaskCompletionSource<AsyncCompletedEventArgs>();
-                done.Add(operation, completed);
-                EventInfo raised = typeof(ProductServices).GetEvent(operation + "Completed");
-                raised.AddEventHandler(this.service, Delegate.CreateDelegate(raised.EventHandlerType, completed, typeof(ProductServiceTests).GetMethod("Complete", BindingFlags.NonPublic | BindingFlags.Static)));
-                Type argument = call.GetParameters()[1].ParameterType;
-                object[] args = argument == typeof(object) ? new object[] { Identity, operation }
-                    : new object[] { Identity, Argument(argument, operation == "ProductDelete" ? doomed : id, other), operation };
-                call.Invoke(this.service, args);
-            }
+            Dictionary<string, AsyncCompletedEventArgs> done = await StandIn.EveryAsync(this.service, (type, operation) => Argument(type, operation == "ProductDelete" ? doomed : id, other));
             Assert.Equal(76, done.Count);
-            await Task.WhenAny(Task.WhenAll(done.Values.Select(d => d.Task)), Task.Delay(30000));
-            Assert.Empty(done.Where(d => !d.Value.Task.IsCompleted).Select(d => d.Key));
-            foreach (KeyValuePair<string, TaskCompletionSource<AsyncCompletedEventArgs>> operation in done) {
-                AsyncCompletedEventArgs e = await operation.Value.Task;
-                Assert.Null(e.Error);
-                Assert.Equal(operation.Key, e.UserState);
-                SoapResultService reply = (SoapResultService)e.GetType().GetProperty("Result").GetValue(e);
-                Assert.NotNull(reply);
-                ProductEntity product = (reply as SoapDataResultServiceOfProductDataProductEntity)?.Data.Product;
+            foreach (KeyValuePair<string, AsyncCompletedEventArgs> operation in done) {
+                ProductEntity product = (operation.Value.GetType().GetProperty("Result").GetValue(operation.Value) as SoapDataResultServiceOfProductDataProductEntity)?.Data.Product;
                 Assert.True(product == null || product.OxID == id, operation.Key);
             }
-        }
-
-        private static void Complete(TaskCompletionSource<AsyncCompletedEventArgs> completed, object sender, AsyncCompletedEventArgs e) {
-            completed.SetResult(e);
         }
 
         private static object Argument(Type type, int id, int other) {

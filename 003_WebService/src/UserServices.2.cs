@@ -3,6 +3,62 @@ namespace WebService {
     
     public partial class UserServices : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private UserUpdateDiscountGridCodeCompletedEventHandler v;
+        
+        private UserUpdateSubscribeToNewlettersCompletedEventHandler w;
+        
+        private UserUpdateSalesCodeRepCompletedEventHandler x;
+        
+        private UserUpdateShippingAddressCompletedEventHandler y;
+        
+        private UserUpdateShippingAddressLinesCompletedEventHandler z;
+        
+        private UserUpdateAdditionalShippingAddressCompletedEventHandler aa;
+        
+        private UserGetCompletedEventHandler ab;
+        
+        private UserGetBillingAddressCompletedEventHandler ac;
+        
+        private UserGetBillingAddressLinesCompletedEventHandler ad;
+        
+        private UserGetCategoriesCompletedEventHandler ae;
+        
+        private UserGetCompanyNameCompletedEventHandler af;
+        
+        private UserGetCompanyVATNumberCompletedEventHandler ag;
+        
+        private UserGetCustomerAccountCompletedEventHandler ah;
+        
+        private UserGetEmailCompletedEventHandler ai;
+        
+        private UserGetBirthDateCompletedEventHandler aj;
+        
+        private UserGetFiscalCodeCompletedEventHandler ak;
+        
+        private UserGetFisrtNameCompletedEventHandler al;
+        
+        private UserGetLanguageCompletedEventHandler am;
+        
+        private UserGetLastNameCompletedEventHandler an;
+        
+        private UserGetPasswordCompletedEventHandler ao;
+        
+        private UserGetPriceIndexCompletedEventHandler ap;
+        
+        private UserGetDiscountCompletedEventHandler aq;
+        
+        private UserGetDiscountGridCodeCompletedEventHandler ar;
+        
+        private UserGetSubscribeToNewlettersCompletedEventHandler at;
+        
+        private UserGetSalesCodeRepCompletedEventHandler au;
+        
+        private UserGetShippingAddressCompletedEventHandler av;
+        
+        private UserGetShippingAddressLinesCompletedEventHandler aw;
+        
+        private UserGetListCompletedEventHandler ax;
+        
         /// <summary>
         /// Completion events for the asynchronous user calls are declared with explicit add/remove
         /// accessors, so every event stores its handlers in its own delegate field. Adding or

@@ -99,13 +99,13 @@ namespace WebService {
         /// A handler has to check Error and Cancelled before reading the result.
         /// </summary>
         private void OnUserAddOperationCompleted(object arg) {
-            // When this.a is null, no args are built and nothing is raised. A finished call with
+            // When this.UserAddCompleted is null, no args are built and nothing is raised. A finished call with
             // no listener is dropped, along with any error it carried.
-            if ((this.a != null)) {
+            if ((this.UserAddCompleted != null)) {
                 // The cast holds because InvokeAsync always hands InvokeCompletedEventArgs to the
                 // callback it was given.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.a(this, new UserAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserAddCompleted(this, new UserAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -152,9 +152,9 @@ namespace WebService {
         }
         
         private void OnUserImportOperationCompleted(object arg) {
-            if ((this.b != null)) {
+            if ((this.UserImportCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.b(this, new UserImportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserImportCompleted(this, new UserImportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -197,9 +197,9 @@ namespace WebService {
         }
         
         private void OnUserUpdateOperationCompleted(object arg) {
-            if ((this.c != null)) {
+            if ((this.UserUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c(this, new UserUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateCompleted(this, new UserUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,9 +246,9 @@ namespace WebService {
         }
         
         private void OnUserDeleteOperationCompleted(object arg) {
-            if ((this.d != null)) {
+            if ((this.UserDeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.d(this, new UserDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserDeleteCompleted(this, new UserDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace WebService {
         }
         
         private void OnUserDeleteShippingAddressOperationCompleted(object arg) {
-            if ((this.f != null)) {
+            if ((this.UserDeleteShippingAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new UserDeleteShippingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserDeleteShippingAddressCompleted(this, new UserDeleteShippingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -345,9 +345,9 @@ namespace WebService {
         }
         
         private void OnUserUpdateBillingAddressOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.UserUpdateBillingAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new UserUpdateBillingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateBillingAddressCompleted(this, new UserUpdateBillingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -392,9 +392,9 @@ namespace WebService {
         }
         
         private void OnUserUpdateBillingAddressLinesOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.UserUpdateBillingAddressLinesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new UserUpdateBillingAddressLinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateBillingAddressLinesCompleted(this, new UserUpdateBillingAddressLinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -437,9 +437,9 @@ namespace WebService {
         }
         
         private void OnUserUpdateCategoriesOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.UserUpdateCategoriesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new UserUpdateCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateCategoriesCompleted(this, new UserUpdateCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -482,9 +482,9 @@ namespace WebService {
         }
         
         private void OnUserUpdateCompanyNameOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.UserUpdateCompanyNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new UserUpdateCompanyNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateCompanyNameCompleted(this, new UserUpdateCompanyNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -527,9 +527,9 @@ namespace WebService {
         }
         
         private void OnUserUpdateCompanyVATNumberOperationCompleted(object arg) {
-            if ((this.k != null)) {
+            if ((this.UserUpdateCompanyVATNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new UserUpdateCompanyVATNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateCompanyVATNumberCompleted(this, new UserUpdateCompanyVATNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -80,13 +80,13 @@ namespace WebService {
         /// Runs on the context captured by InvokeAsync, not on a worker thread.
         /// </summary>
         private void OnUserUpdateCustomerAccountOperationCompleted(object arg) {
-            // When l is null, the outcome is discarded, including any error, and no event
+            // When UserUpdateCustomerAccountCompleted is null, the outcome is discarded, including any error, and no event
             // arguments are built.
-            if ((this.l != null)) {
+            if ((this.UserUpdateCustomerAccountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed on unchanged. A handler must check
                 // Error and Cancelled before reading the result.
-                this.l(this, new UserUpdateCustomerAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateCustomerAccountCompleted(this, new UserUpdateCustomerAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -137,10 +137,10 @@ namespace WebService {
         }
 
         private void OnUserUpdateEmailOperationCompleted(object arg) {
-            // When m is null, the completion and any error are discarded.
-            if ((this.m != null)) {
+            // When UserUpdateEmailCompleted is null, the completion and any error are discarded.
+            if ((this.UserUpdateEmailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m(this, new UserUpdateEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateEmailCompleted(this, new UserUpdateEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -187,10 +187,10 @@ namespace WebService {
         }
 
         private void OnUserUpdateFiscalCodeOperationCompleted(object arg) {
-            // When n is null, the completion and any error are discarded.
-            if ((this.n != null)) {
+            // When UserUpdateFiscalCodeCompleted is null, the completion and any error are discarded.
+            if ((this.UserUpdateFiscalCodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new UserUpdateFiscalCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateFiscalCodeCompleted(this, new UserUpdateFiscalCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -237,10 +237,10 @@ namespace WebService {
         }
 
         private void OnUserUpdateBirthDateOperationCompleted(object arg) {
-            // When o is null, the completion and any error are discarded.
-            if ((this.o != null)) {
+            // When UserUpdateBirthDateCompleted is null, the completion and any error are discarded.
+            if ((this.UserUpdateBirthDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new UserUpdateBirthDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateBirthDateCompleted(this, new UserUpdateBirthDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -289,10 +289,10 @@ namespace WebService {
         }
 
         private void OnUserUpdateFisrtNameOperationCompleted(object arg) {
-            // When p is null, the completion and any error are discarded.
-            if ((this.p != null)) {
+            // When UserUpdateFisrtNameCompleted is null, the completion and any error are discarded.
+            if ((this.UserUpdateFisrtNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new UserUpdateFisrtNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateFisrtNameCompleted(this, new UserUpdateFisrtNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -339,10 +339,10 @@ namespace WebService {
         }
 
         private void OnUserUpdateLanguageOperationCompleted(object arg) {
-            // When q is null, the completion and any error are discarded.
-            if ((this.q != null)) {
+            // When UserUpdateLanguageCompleted is null, the completion and any error are discarded.
+            if ((this.UserUpdateLanguageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new UserUpdateLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateLanguageCompleted(this, new UserUpdateLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -389,10 +389,10 @@ namespace WebService {
         }
 
         private void OnUserUpdateLastNameOperationCompleted(object arg) {
-            // When r is null, the completion and any error are discarded.
-            if ((this.r != null)) {
+            // When UserUpdateLastNameCompleted is null, the completion and any error are discarded.
+            if ((this.UserUpdateLastNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new UserUpdateLastNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateLastNameCompleted(this, new UserUpdateLastNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -439,10 +439,10 @@ namespace WebService {
         }
 
         private void OnUserUpdatePasswordOperationCompleted(object arg) {
-            // When s is null, the completion and any error are discarded.
-            if ((this.s != null)) {
+            // When UserUpdatePasswordCompleted is null, the completion and any error are discarded.
+            if ((this.UserUpdatePasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new UserUpdatePasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdatePasswordCompleted(this, new UserUpdatePasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -489,10 +489,10 @@ namespace WebService {
         }
 
         private void OnUserUpdatePriceIndexOperationCompleted(object arg) {
-            // When t is null, the completion and any error are discarded.
-            if ((this.t != null)) {
+            // When UserUpdatePriceIndexCompleted is null, the completion and any error are discarded.
+            if ((this.UserUpdatePriceIndexCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new UserUpdatePriceIndexCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdatePriceIndexCompleted(this, new UserUpdatePriceIndexCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -539,10 +539,10 @@ namespace WebService {
         }
 
         private void OnUserUpdateDiscountOperationCompleted(object arg) {
-            // When u is null, the completion and any error are discarded.
-            if ((this.u != null)) {
+            // When UserUpdateDiscountCompleted is null, the completion and any error are discarded.
+            if ((this.UserUpdateDiscountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new UserUpdateDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateDiscountCompleted(this, new UserUpdateDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -14,14 +14,14 @@ namespace WebService {
         /// controls here. With no subscriber, the result and any error are dropped without notice.
         /// </summary>
         private void OnUserUpdateDiscountGridCodeOperationCompleted(object arg) {
-            if ((this.UserUpdateDiscountGridCodeCompleted != null)) {
+            if ((this.v != null)) {
                 // InvokeAsync always hands its completion callback an InvokeCompletedEventArgs, so
                 // this cast holds for every call routed through this method.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. Every call
                 // of this operation on this proxy instance fires the same event, so subscribers
                 // tell overlapping calls apart only by UserState.
-                this.UserUpdateDiscountGridCodeCompleted(this, new UserUpdateDiscountGridCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.v(this, new UserUpdateDiscountGridCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,9 +96,9 @@ namespace WebService {
         /// attached still runs on the server, but its outcome is lost.
         /// </summary>
         private void OnUserUpdateSubscribeToNewlettersOperationCompleted(object arg) {
-            if ((this.UserUpdateSubscribeToNewlettersCompleted != null)) {
+            if ((this.w != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserUpdateSubscribeToNewlettersCompleted(this, new UserUpdateSubscribeToNewlettersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.w(this, new UserUpdateSubscribeToNewlettersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -152,9 +152,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserUpdateSalesCodeRepOperationCompleted(object arg) {
-            if ((this.UserUpdateSalesCodeRepCompleted != null)) {
+            if ((this.x != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserUpdateSalesCodeRepCompleted(this, new UserUpdateSalesCodeRepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.x(this, new UserUpdateSalesCodeRepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,9 +208,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserUpdateShippingAddressOperationCompleted(object arg) {
-            if ((this.UserUpdateShippingAddressCompleted != null)) {
+            if ((this.y != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserUpdateShippingAddressCompleted(this, new UserUpdateShippingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.y(this, new UserUpdateShippingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserUpdateShippingAddressLinesOperationCompleted(object arg) {
-            if ((this.UserUpdateShippingAddressLinesCompleted != null)) {
+            if ((this.z != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserUpdateShippingAddressLinesCompleted(this, new UserUpdateShippingAddressLinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.z(this, new UserUpdateShippingAddressLinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +322,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserUpdateAdditionalShippingAddressOperationCompleted(object arg) {
-            if ((this.UserUpdateAdditionalShippingAddressCompleted != null)) {
+            if ((this.aa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserUpdateAdditionalShippingAddressCompleted(this, new UserUpdateAdditionalShippingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aa(this, new UserUpdateAdditionalShippingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +379,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserGetOperationCompleted(object arg) {
-            if ((this.UserGetCompleted != null)) {
+            if ((this.ab != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserGetCompleted(this, new UserGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ab(this, new UserGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -435,9 +435,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserGetBillingAddressOperationCompleted(object arg) {
-            if ((this.UserGetBillingAddressCompleted != null)) {
+            if ((this.ac != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserGetBillingAddressCompleted(this, new UserGetBillingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ac(this, new UserGetBillingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,9 +491,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserGetBillingAddressLinesOperationCompleted(object arg) {
-            if ((this.UserGetBillingAddressLinesCompleted != null)) {
+            if ((this.ad != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserGetBillingAddressLinesCompleted(this, new UserGetBillingAddressLinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ad(this, new UserGetBillingAddressLinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -547,9 +547,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserGetCategoriesOperationCompleted(object arg) {
-            if ((this.UserGetCategoriesCompleted != null)) {
+            if ((this.ae != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserGetCategoriesCompleted(this, new UserGetCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ae(this, new UserGetCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -603,9 +603,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserGetCompanyNameOperationCompleted(object arg) {
-            if ((this.UserGetCompanyNameCompleted != null)) {
+            if ((this.af != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserGetCompanyNameCompleted(this, new UserGetCompanyNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.af(this, new UserGetCompanyNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

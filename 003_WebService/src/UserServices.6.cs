@@ -42,13 +42,13 @@ namespace WebService {
         /// attached, the result and any error are dropped silently and nothing is thrown.
         /// </summary>
         private void OnUserGetCompanyVATNumberOperationCompleted(object arg) {
-            if ((this.UserGetCompanyVATNumberCompleted != null)) {
+            if ((this.ag != null)) {
                 // InvokeAsync always hands InvokeCompletedEventArgs to this callback, so the cast
                 // holds for calls started by the method above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed across unchanged. A failed call is
                 // reported through Error, never by an exception raised in this callback.
-                this.UserGetCompanyVATNumberCompleted(this, new UserGetCompanyVATNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ag(this, new UserGetCompanyVATNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,9 +123,9 @@ namespace WebService {
         private void OnUserGetCustomerAccountOperationCompleted(object arg) {
             // Without a handler, both a successful result and an error from this lookup are
             // discarded.
-            if ((this.UserGetCustomerAccountCompleted != null)) {
+            if ((this.ah != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserGetCustomerAccountCompleted(this, new UserGetCustomerAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ah(this, new UserGetCustomerAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -167,9 +167,9 @@ namespace WebService {
         }
         
         private void OnUserGetEmailOperationCompleted(object arg) {
-            if ((this.UserGetEmailCompleted != null)) {
+            if ((this.ai != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserGetEmailCompleted(this, new UserGetEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ai(this, new UserGetEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -209,9 +209,9 @@ namespace WebService {
         }
         
         private void OnUserGetBirthDateOperationCompleted(object arg) {
-            if ((this.UserGetBirthDateCompleted != null)) {
+            if ((this.aj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserGetBirthDateCompleted(this, new UserGetBirthDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aj(this, new UserGetBirthDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,9 +249,9 @@ namespace WebService {
         }
         
         private void OnUserGetFiscalCodeOperationCompleted(object arg) {
-            if ((this.UserGetFiscalCodeCompleted != null)) {
+            if ((this.ak != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserGetFiscalCodeCompleted(this, new UserGetFiscalCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ak(this, new UserGetFiscalCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace WebService {
         }
         
         private void OnUserGetFisrtNameOperationCompleted(object arg) {
-            if ((this.UserGetFisrtNameCompleted != null)) {
+            if ((this.al != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserGetFisrtNameCompleted(this, new UserGetFisrtNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.al(this, new UserGetFisrtNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace WebService {
         }
         
         private void OnUserGetLanguageOperationCompleted(object arg) {
-            if ((this.UserGetLanguageCompleted != null)) {
+            if ((this.am != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserGetLanguageCompleted(this, new UserGetLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.am(this, new UserGetLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -376,9 +376,9 @@ namespace WebService {
         }
         
         private void OnUserGetLastNameOperationCompleted(object arg) {
-            if ((this.UserGetLastNameCompleted != null)) {
+            if ((this.an != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserGetLastNameCompleted(this, new UserGetLastNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.an(this, new UserGetLastNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,9 +420,9 @@ namespace WebService {
         }
         
         private void OnUserGetPasswordOperationCompleted(object arg) {
-            if ((this.UserGetPasswordCompleted != null)) {
+            if ((this.ao != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserGetPasswordCompleted(this, new UserGetPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ao(this, new UserGetPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,9 +460,9 @@ namespace WebService {
         }
         
         private void OnUserGetPriceIndexOperationCompleted(object arg) {
-            if ((this.UserGetPriceIndexCompleted != null)) {
+            if ((this.ap != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserGetPriceIndexCompleted(this, new UserGetPriceIndexCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ap(this, new UserGetPriceIndexCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,15 +500,15 @@ namespace WebService {
         }
         
         private void OnUserGetDiscountOperationCompleted(object arg) {
-            if ((this.UserGetDiscountCompleted != null)) {
+            if ((this.aq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserGetDiscountCompleted(this, new UserGetDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aq(this, new UserGetDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <summary>
-        /// This is the last operation on the client. Its attribute carries the same namespaces as
-        /// the others, and they must change together if the service contract moves.
+        /// Its attribute carries the same namespaces as the others, and they must change together
+        /// if the service contract moves.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.valnetia.com/UserGetDiscountGridCode", RequestNamespace="http://webservices.valnetia.com/", ResponseNamespace="http://webservices.valnetia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("DataResultService", IsNullable=true)]
@@ -533,6 +533,230 @@ namespace WebService {
         public SoapDataResultServiceOfUserDataUserEntity EndUserGetDiscountGridCode(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
             return ((SoapDataResultServiceOfUserDataUserEntity)(results[0]));
+        }
+        
+        public void UserGetDiscountGridCodeAsync(WSIdentitySoap WSIdentitySoap, UserIdEntity UserId) {
+            this.UserGetDiscountGridCodeAsync(WSIdentitySoap, UserId, null);
+        }
+        
+        public void UserGetDiscountGridCodeAsync(WSIdentitySoap WSIdentitySoap, UserIdEntity UserId, object userState) {
+            if ((this.UserGetDiscountGridCodeOperationCompleted == null)) {
+                this.UserGetDiscountGridCodeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUserGetDiscountGridCodeOperationCompleted);
+            }
+            this.InvokeAsync("UserGetDiscountGridCode", new object[] {
+                        WSIdentitySoap,
+                        UserId}, this.UserGetDiscountGridCodeOperationCompleted, userState);
+        }
+        
+        private void OnUserGetDiscountGridCodeOperationCompleted(object arg) {
+            if ((this.ar != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ar(this, new UserGetDiscountGridCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.valnetia.com/UserGetSubscribeToNewletters", RequestNamespace="http://webservices.valnetia.com/", ResponseNamespace="http://webservices.valnetia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("DataResultService", IsNullable=true)]
+        public SoapDataResultServiceOfUserDataUserEntity UserGetSubscribeToNewletters([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] WSIdentitySoap WSIdentitySoap, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] UserIdEntity UserId) {
+            object[] results = this.Invoke("UserGetSubscribeToNewletters", new object[] {
+                        WSIdentitySoap,
+                        UserId});
+            return ((SoapDataResultServiceOfUserDataUserEntity)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginUserGetSubscribeToNewletters(WSIdentitySoap WSIdentitySoap, UserIdEntity UserId, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("UserGetSubscribeToNewletters", new object[] {
+                        WSIdentitySoap,
+                        UserId}, callback, asyncState);
+        }
+        
+        public SoapDataResultServiceOfUserDataUserEntity EndUserGetSubscribeToNewletters(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((SoapDataResultServiceOfUserDataUserEntity)(results[0]));
+        }
+        
+        public void UserGetSubscribeToNewlettersAsync(WSIdentitySoap WSIdentitySoap, UserIdEntity UserId) {
+            this.UserGetSubscribeToNewlettersAsync(WSIdentitySoap, UserId, null);
+        }
+        
+        public void UserGetSubscribeToNewlettersAsync(WSIdentitySoap WSIdentitySoap, UserIdEntity UserId, object userState) {
+            if ((this.UserGetSubscribeToNewlettersOperationCompleted == null)) {
+                this.UserGetSubscribeToNewlettersOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUserGetSubscribeToNewlettersOperationCompleted);
+            }
+            this.InvokeAsync("UserGetSubscribeToNewletters", new object[] {
+                        WSIdentitySoap,
+                        UserId}, this.UserGetSubscribeToNewlettersOperationCompleted, userState);
+        }
+        
+        private void OnUserGetSubscribeToNewlettersOperationCompleted(object arg) {
+            if ((this.at != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.at(this, new UserGetSubscribeToNewlettersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.valnetia.com/UserGetSalesCodeRep", RequestNamespace="http://webservices.valnetia.com/", ResponseNamespace="http://webservices.valnetia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("DataResultService", IsNullable=true)]
+        public SoapDataResultServiceOfUserDataUserEntity UserGetSalesCodeRep([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] WSIdentitySoap WSIdentitySoap, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] UserIdEntity UserId) {
+            object[] results = this.Invoke("UserGetSalesCodeRep", new object[] {
+                        WSIdentitySoap,
+                        UserId});
+            return ((SoapDataResultServiceOfUserDataUserEntity)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginUserGetSalesCodeRep(WSIdentitySoap WSIdentitySoap, UserIdEntity UserId, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("UserGetSalesCodeRep", new object[] {
+                        WSIdentitySoap,
+                        UserId}, callback, asyncState);
+        }
+        
+        public SoapDataResultServiceOfUserDataUserEntity EndUserGetSalesCodeRep(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((SoapDataResultServiceOfUserDataUserEntity)(results[0]));
+        }
+        
+        public void UserGetSalesCodeRepAsync(WSIdentitySoap WSIdentitySoap, UserIdEntity UserId) {
+            this.UserGetSalesCodeRepAsync(WSIdentitySoap, UserId, null);
+        }
+        
+        public void UserGetSalesCodeRepAsync(WSIdentitySoap WSIdentitySoap, UserIdEntity UserId, object userState) {
+            if ((this.UserGetSalesCodeRepOperationCompleted == null)) {
+                this.UserGetSalesCodeRepOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUserGetSalesCodeRepOperationCompleted);
+            }
+            this.InvokeAsync("UserGetSalesCodeRep", new object[] {
+                        WSIdentitySoap,
+                        UserId}, this.UserGetSalesCodeRepOperationCompleted, userState);
+        }
+        
+        private void OnUserGetSalesCodeRepOperationCompleted(object arg) {
+            if ((this.au != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.au(this, new UserGetSalesCodeRepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.valnetia.com/UserGetShippingAddress", RequestNamespace="http://webservices.valnetia.com/", ResponseNamespace="http://webservices.valnetia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("DataResultService", IsNullable=true)]
+        public SoapDataResultServiceOfUserDataUserEntity UserGetShippingAddress([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] WSIdentitySoap WSIdentitySoap, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] UserIdEntity UserId) {
+            object[] results = this.Invoke("UserGetShippingAddress", new object[] {
+                        WSIdentitySoap,
+                        UserId});
+            return ((SoapDataResultServiceOfUserDataUserEntity)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginUserGetShippingAddress(WSIdentitySoap WSIdentitySoap, UserIdEntity UserId, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("UserGetShippingAddress", new object[] {
+                        WSIdentitySoap,
+                        UserId}, callback, asyncState);
+        }
+        
+        public SoapDataResultServiceOfUserDataUserEntity EndUserGetShippingAddress(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((SoapDataResultServiceOfUserDataUserEntity)(results[0]));
+        }
+        
+        public void UserGetShippingAddressAsync(WSIdentitySoap WSIdentitySoap, UserIdEntity UserId) {
+            this.UserGetShippingAddressAsync(WSIdentitySoap, UserId, null);
+        }
+        
+        public void UserGetShippingAddressAsync(WSIdentitySoap WSIdentitySoap, UserIdEntity UserId, object userState) {
+            if ((this.UserGetShippingAddressOperationCompleted == null)) {
+                this.UserGetShippingAddressOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUserGetShippingAddressOperationCompleted);
+            }
+            this.InvokeAsync("UserGetShippingAddress", new object[] {
+                        WSIdentitySoap,
+                        UserId}, this.UserGetShippingAddressOperationCompleted, userState);
+        }
+        
+        private void OnUserGetShippingAddressOperationCompleted(object arg) {
+            if ((this.av != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.av(this, new UserGetShippingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.valnetia.com/UserGetShippingAddressLines", RequestNamespace="http://webservices.valnetia.com/", ResponseNamespace="http://webservices.valnetia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("DataResultService", IsNullable=true)]
+        public SoapDataResultServiceOfUserDataUserEntity UserGetShippingAddressLines([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] WSIdentitySoap WSIdentitySoap, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] UserIdEntity UserId) {
+            object[] results = this.Invoke("UserGetShippingAddressLines", new object[] {
+                        WSIdentitySoap,
+                        UserId});
+            return ((SoapDataResultServiceOfUserDataUserEntity)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginUserGetShippingAddressLines(WSIdentitySoap WSIdentitySoap, UserIdEntity UserId, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("UserGetShippingAddressLines", new object[] {
+                        WSIdentitySoap,
+                        UserId}, callback, asyncState);
+        }
+        
+        public SoapDataResultServiceOfUserDataUserEntity EndUserGetShippingAddressLines(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((SoapDataResultServiceOfUserDataUserEntity)(results[0]));
+        }
+        
+        public void UserGetShippingAddressLinesAsync(WSIdentitySoap WSIdentitySoap, UserIdEntity UserId) {
+            this.UserGetShippingAddressLinesAsync(WSIdentitySoap, UserId, null);
+        }
+        
+        public void UserGetShippingAddressLinesAsync(WSIdentitySoap WSIdentitySoap, UserIdEntity UserId, object userState) {
+            if ((this.UserGetShippingAddressLinesOperationCompleted == null)) {
+                this.UserGetShippingAddressLinesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUserGetShippingAddressLinesOperationCompleted);
+            }
+            this.InvokeAsync("UserGetShippingAddressLines", new object[] {
+                        WSIdentitySoap,
+                        UserId}, this.UserGetShippingAddressLinesOperationCompleted, userState);
+        }
+        
+        private void OnUserGetShippingAddressLinesOperationCompleted(object arg) {
+            if ((this.aw != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.aw(this, new UserGetShippingAddressLinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.valnetia.com/UserGetList", RequestNamespace="http://webservices.valnetia.com/", ResponseNamespace="http://webservices.valnetia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("DataResultService", IsNullable=true)]
+        public SoapDataResultServiceOfUserListDataUserListEntity UserGetList([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] WSIdentitySoap WSIdentitySoap, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] UserListEntity UserList) {
+            object[] results = this.Invoke("UserGetList", new object[] {
+                        WSIdentitySoap,
+                        UserList});
+            return ((SoapDataResultServiceOfUserListDataUserListEntity)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginUserGetList(WSIdentitySoap WSIdentitySoap, UserListEntity UserList, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("UserGetList", new object[] {
+                        WSIdentitySoap,
+                        UserList}, callback, asyncState);
+        }
+        
+        public SoapDataResultServiceOfUserListDataUserListEntity EndUserGetList(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((SoapDataResultServiceOfUserListDataUserListEntity)(results[0]));
+        }
+        
+        public void UserGetListAsync(WSIdentitySoap WSIdentitySoap, UserListEntity UserList) {
+            this.UserGetListAsync(WSIdentitySoap, UserList, null);
+        }
+        
+        public void UserGetListAsync(WSIdentitySoap WSIdentitySoap, UserListEntity UserList, object userState) {
+            if ((this.UserGetListOperationCompleted == null)) {
+                this.UserGetListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUserGetListOperationCompleted);
+            }
+            this.InvokeAsync("UserGetList", new object[] {
+                        WSIdentitySoap,
+                        UserList}, this.UserGetListOperationCompleted, userState);
+        }
+        
+        private void OnUserGetListOperationCompleted(object arg) {
+            if ((this.ax != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ax(this, new UserGetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
         }
     }
     #pragma warning restore 1591
