@@ -4,6 +4,8 @@ namespace WebService.Tests {
     using System.Net;
     using System.Reflection;
     using System.Threading.Tasks;
+    using System.Xml;
+    using System.Xml.Serialization;
     using Xunit;
 
     public class OrderServiceTests {
@@ -83,6 +85,13 @@ namespace WebService.Tests {
             Assert.Equal("CHQ-9", order.PMPTransactionID);
             OrderPeriodEntity period = new OrderPeriodEntity { StartDate = DateTime.Now.AddHours(-1), EndDate = DateTime.Now.AddHours(1) };
             Assert.Contains(id, this.service.OrderGetManuallyConfirmed(Identity, period).Data.OrderIdList.OrderIDs.Select(o => o.OxID));
+            // An attachment's bytes go out in the service's namespace, as every other element of the log does.
+            XmlDocument sent = new XmlDocument();
+            using (XmlWriter writer = sent.CreateNavigator().AppendChild()) {
+                new XmlSerializer(typeof(OrderProgressStateLogEntity)).Serialize(writer, new OrderProgressStateLogEntity { OrderID = id, Attachment = new BinStreamObject { StrBytes = "JVBERi0=" } });
+            }
+            XmlNode bytes = sent.GetElementsByTagName("StrBytes")[0];
+            Assert.Equal(bytes.ParentNode.NamespaceURI, bytes.NamespaceURI);
         }
 
         [Fact]

@@ -547,7 +547,7 @@ namespace WebService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://webservices.valnetia.com/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.valnetia.com/")]
     [System.SerializableAttribute()]
     public class BinStreamObject {
         
