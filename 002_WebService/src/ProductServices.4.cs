@@ -5,19 +5,19 @@ namespace WebService {
     
     public partial class ProductServices : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private ProductAddLinkedItemCompletedEventHandler bt;
+        private ProductAddLinkedItemCompletedEventHandler ProductAddLinkedItemCompletedEvent;
         
-        private ProductDeleteCrossSellItemCompletedEventHandler bu;
+        private ProductDeleteCrossSellItemCompletedEventHandler ProductDeleteCrossSellItemCompletedEvent;
         
-        private ProductDeleteUpSellItemCompletedEventHandler bv;
+        private ProductDeleteUpSellItemCompletedEventHandler ProductDeleteUpSellItemCompletedEvent;
         
-        private ProductDeleteLinkedItemCompletedEventHandler bw;
+        private ProductDeleteLinkedItemCompletedEventHandler ProductDeleteLinkedItemCompletedEvent;
         
-        private ProductDeleteAllCrossSellItemsCompletedEventHandler bx;
+        private ProductDeleteAllCrossSellItemsCompletedEventHandler ProductDeleteAllCrossSellItemsCompletedEvent;
         
-        private ProductDeleteAllUpSellItemsCompletedEventHandler bz;
+        private ProductDeleteAllUpSellItemsCompletedEventHandler ProductDeleteAllUpSellItemsCompletedEvent;
         
-        private ProductDeleteAllLinkedItemsCompletedEventHandler ca;
+        private ProductDeleteAllLinkedItemsCompletedEventHandler ProductDeleteAllLinkedItemsCompletedEvent;
         
         /// <summary>
         /// Handlers added here run on the completion path of the matching call, so a slow handler
@@ -31,14 +31,14 @@ namespace WebService {
                 lock (this) {
                     // The first handler is stored as it is. Delegate.Combine would give the same
                     // result, so this branch only skips the call.
-                    if ((this.bt == null)) {
-                        this.bt = value;
+                    if ((this.ProductAddLinkedItemCompletedEvent == null)) {
+                        this.ProductAddLinkedItemCompletedEvent = value;
                     }
                     else {
                         // Combine builds a new invocation list instead of changing the old one, so
                         // a raise already running keeps the list it started with. Adding the same
                         // handler twice makes it run twice.
-                        this.bt = ((ProductAddLinkedItemCompletedEventHandler)(System.Delegate.Combine(this.bt, value)));
+                        this.ProductAddLinkedItemCompletedEvent = ((ProductAddLinkedItemCompletedEventHandler)(System.Delegate.Combine(this.ProductAddLinkedItemCompletedEvent, value)));
                     }
                 }
             }
@@ -47,7 +47,7 @@ namespace WebService {
                     // Delegate.Remove drops only the last matching occurrence and returns null
                     // once the list is empty. It leaves the list unchanged when the handler was
                     // never added, so removing an unknown handler does not throw.
-                    this.bt = ((ProductAddLinkedItemCompletedEventHandler)(System.Delegate.Remove(this.bt, value)));
+                    this.ProductAddLinkedItemCompletedEvent = ((ProductAddLinkedItemCompletedEventHandler)(System.Delegate.Remove(this.ProductAddLinkedItemCompletedEvent, value)));
                 }
             }
         }
@@ -58,17 +58,17 @@ namespace WebService {
         public event ProductDeleteCrossSellItemCompletedEventHandler ProductDeleteCrossSellItemCompleted {
             add {
                 lock (this) {
-                    if ((this.bu == null)) {
-                        this.bu = value;
+                    if ((this.ProductDeleteCrossSellItemCompletedEvent == null)) {
+                        this.ProductDeleteCrossSellItemCompletedEvent = value;
                     }
                     else {
-                        this.bu = ((ProductDeleteCrossSellItemCompletedEventHandler)(System.Delegate.Combine(this.bu, value)));
+                        this.ProductDeleteCrossSellItemCompletedEvent = ((ProductDeleteCrossSellItemCompletedEventHandler)(System.Delegate.Combine(this.ProductDeleteCrossSellItemCompletedEvent, value)));
                     }
                 }
             }
             remove {
                 lock (this) {
-                    this.bu = ((ProductDeleteCrossSellItemCompletedEventHandler)(System.Delegate.Remove(this.bu, value)));
+                    this.ProductDeleteCrossSellItemCompletedEvent = ((ProductDeleteCrossSellItemCompletedEventHandler)(System.Delegate.Remove(this.ProductDeleteCrossSellItemCompletedEvent, value)));
                 }
             }
         }
@@ -79,17 +79,17 @@ namespace WebService {
         public event ProductDeleteUpSellItemCompletedEventHandler ProductDeleteUpSellItemCompleted {
             add {
                 lock (this) {
-                    if ((this.bv == null)) {
-                        this.bv = value;
+                    if ((this.ProductDeleteUpSellItemCompletedEvent == null)) {
+                        this.ProductDeleteUpSellItemCompletedEvent = value;
                     }
                     else {
-                        this.bv = ((ProductDeleteUpSellItemCompletedEventHandler)(System.Delegate.Combine(this.bv, value)));
+                        this.ProductDeleteUpSellItemCompletedEvent = ((ProductDeleteUpSellItemCompletedEventHandler)(System.Delegate.Combine(this.ProductDeleteUpSellItemCompletedEvent, value)));
                     }
                 }
             }
             remove {
                 lock (this) {
-                    this.bv = ((ProductDeleteUpSellItemCompletedEventHandler)(System.Delegate.Remove(this.bv, value)));
+                    this.ProductDeleteUpSellItemCompletedEvent = ((ProductDeleteUpSellItemCompletedEventHandler)(System.Delegate.Remove(this.ProductDeleteUpSellItemCompletedEvent, value)));
                 }
             }
         }
@@ -100,17 +100,17 @@ namespace WebService {
         public event ProductDeleteLinkedItemCompletedEventHandler ProductDeleteLinkedItemCompleted {
             add {
                 lock (this) {
-                    if ((this.bw == null)) {
-                        this.bw = value;
+                    if ((this.ProductDeleteLinkedItemCompletedEvent == null)) {
+                        this.ProductDeleteLinkedItemCompletedEvent = value;
                     }
                     else {
-                        this.bw = ((ProductDeleteLinkedItemCompletedEventHandler)(System.Delegate.Combine(this.bw, value)));
+                        this.ProductDeleteLinkedItemCompletedEvent = ((ProductDeleteLinkedItemCompletedEventHandler)(System.Delegate.Combine(this.ProductDeleteLinkedItemCompletedEvent, value)));
                     }
                 }
             }
             remove {
                 lock (this) {
-                    this.bw = ((ProductDeleteLinkedItemCompletedEventHandler)(System.Delegate.Remove(this.bw, value)));
+                    this.ProductDeleteLinkedItemCompletedEvent = ((ProductDeleteLinkedItemCompletedEventHandler)(System.Delegate.Remove(this.ProductDeleteLinkedItemCompletedEvent, value)));
                 }
             }
         }
@@ -121,17 +121,17 @@ namespace WebService {
         public event ProductDeleteAllCrossSellItemsCompletedEventHandler ProductDeleteAllCrossSellItemsCompleted {
             add {
                 lock (this) {
-                    if ((this.bx == null)) {
-                        this.bx = value;
+                    if ((this.ProductDeleteAllCrossSellItemsCompletedEvent == null)) {
+                        this.ProductDeleteAllCrossSellItemsCompletedEvent = value;
                     }
                     else {
-                        this.bx = ((ProductDeleteAllCrossSellItemsCompletedEventHandler)(System.Delegate.Combine(this.bx, value)));
+                        this.ProductDeleteAllCrossSellItemsCompletedEvent = ((ProductDeleteAllCrossSellItemsCompletedEventHandler)(System.Delegate.Combine(this.ProductDeleteAllCrossSellItemsCompletedEvent, value)));
                     }
                 }
             }
             remove {
                 lock (this) {
-                    this.bx = ((ProductDeleteAllCrossSellItemsCompletedEventHandler)(System.Delegate.Remove(this.bx, value)));
+                    this.ProductDeleteAllCrossSellItemsCompletedEvent = ((ProductDeleteAllCrossSellItemsCompletedEventHandler)(System.Delegate.Remove(this.ProductDeleteAllCrossSellItemsCompletedEvent, value)));
                 }
             }
         }
@@ -142,17 +142,17 @@ namespace WebService {
         public event ProductDeleteAllUpSellItemsCompletedEventHandler ProductDeleteAllUpSellItemsCompleted {
             add {
                 lock (this) {
-                    if ((this.bz == null)) {
-                        this.bz = value;
+                    if ((this.ProductDeleteAllUpSellItemsCompletedEvent == null)) {
+                        this.ProductDeleteAllUpSellItemsCompletedEvent = value;
                     }
                     else {
-                        this.bz = ((ProductDeleteAllUpSellItemsCompletedEventHandler)(System.Delegate.Combine(this.bz, value)));
+                        this.ProductDeleteAllUpSellItemsCompletedEvent = ((ProductDeleteAllUpSellItemsCompletedEventHandler)(System.Delegate.Combine(this.ProductDeleteAllUpSellItemsCompletedEvent, value)));
                     }
                 }
             }
             remove {
                 lock (this) {
-                    this.bz = ((ProductDeleteAllUpSellItemsCompletedEventHandler)(System.Delegate.Remove(this.bz, value)));
+                    this.ProductDeleteAllUpSellItemsCompletedEvent = ((ProductDeleteAllUpSellItemsCompletedEventHandler)(System.Delegate.Remove(this.ProductDeleteAllUpSellItemsCompletedEvent, value)));
                 }
             }
         }
@@ -163,17 +163,17 @@ namespace WebService {
         public event ProductDeleteAllLinkedItemsCompletedEventHandler ProductDeleteAllLinkedItemsCompleted {
             add {
                 lock (this) {
-                    if ((this.ca == null)) {
-                        this.ca = value;
+                    if ((this.ProductDeleteAllLinkedItemsCompletedEvent == null)) {
+                        this.ProductDeleteAllLinkedItemsCompletedEvent = value;
                     }
                     else {
-                        this.ca = ((ProductDeleteAllLinkedItemsCompletedEventHandler)(System.Delegate.Combine(this.ca, value)));
+                        this.ProductDeleteAllLinkedItemsCompletedEvent = ((ProductDeleteAllLinkedItemsCompletedEventHandler)(System.Delegate.Combine(this.ProductDeleteAllLinkedItemsCompletedEvent, value)));
                     }
                 }
             }
             remove {
                 lock (this) {
-                    this.ca = ((ProductDeleteAllLinkedItemsCompletedEventHandler)(System.Delegate.Remove(this.ca, value)));
+                    this.ProductDeleteAllLinkedItemsCompletedEvent = ((ProductDeleteAllLinkedItemsCompletedEventHandler)(System.Delegate.Remove(this.ProductDeleteAllLinkedItemsCompletedEvent, value)));
                 }
             }
         }

@@ -432,9 +432,9 @@ namespace WebService {
         }
         
         private void OnProductAddLinkedItemOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.ProductAddLinkedItemCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new ProductAddLinkedItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductAddLinkedItemCompletedEvent(this, new ProductAddLinkedItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -476,9 +476,9 @@ namespace WebService {
         }
         
         private void OnProductDeleteCrossSellItemOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.ProductDeleteCrossSellItemCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new ProductDeleteCrossSellItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductDeleteCrossSellItemCompletedEvent(this, new ProductDeleteCrossSellItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

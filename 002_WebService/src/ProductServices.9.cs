@@ -20,9 +20,9 @@ namespace WebService {
         }
         
         private void OnProductDeleteUpSellItemOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.ProductDeleteUpSellItemCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new ProductDeleteUpSellItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductDeleteUpSellItemCompletedEvent(this, new ProductDeleteUpSellItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -65,9 +65,9 @@ namespace WebService {
         }
         
         private void OnProductDeleteLinkedItemOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.ProductDeleteLinkedItemCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new ProductDeleteLinkedItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductDeleteLinkedItemCompletedEvent(this, new ProductDeleteLinkedItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -110,9 +110,9 @@ namespace WebService {
         }
         
         private void OnProductDeleteAllCrossSellItemsOperationCompleted(object arg) {
-            if ((this.bx != null)) {
+            if ((this.ProductDeleteAllCrossSellItemsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new ProductDeleteAllCrossSellItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductDeleteAllCrossSellItemsCompletedEvent(this, new ProductDeleteAllCrossSellItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,9 +155,9 @@ namespace WebService {
         }
         
         private void OnProductDeleteAllUpSellItemsOperationCompleted(object arg) {
-            if ((this.bz != null)) {
+            if ((this.ProductDeleteAllUpSellItemsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new ProductDeleteAllUpSellItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductDeleteAllUpSellItemsCompletedEvent(this, new ProductDeleteAllUpSellItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,9 +200,9 @@ namespace WebService {
         }
         
         private void OnProductDeleteAllLinkedItemsOperationCompleted(object arg) {
-            if ((this.ca != null)) {
+            if ((this.ProductDeleteAllLinkedItemsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new ProductDeleteAllLinkedItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductDeleteAllLinkedItemsCompletedEvent(this, new ProductDeleteAllLinkedItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -3,61 +3,61 @@ namespace WebService {
     
     public partial class UserServices : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private UserUpdateDiscountGridCodeCompletedEventHandler v;
+        private UserUpdateDiscountGridCodeCompletedEventHandler UserUpdateDiscountGridCodeCompletedEvent;
         
-        private UserUpdateSubscribeToNewlettersCompletedEventHandler w;
+        private UserUpdateSubscribeToNewlettersCompletedEventHandler UserUpdateSubscribeToNewlettersCompletedEvent;
         
-        private UserUpdateSalesCodeRepCompletedEventHandler x;
+        private UserUpdateSalesCodeRepCompletedEventHandler UserUpdateSalesCodeRepCompletedEvent;
         
-        private UserUpdateShippingAddressCompletedEventHandler y;
+        private UserUpdateShippingAddressCompletedEventHandler UserUpdateShippingAddressCompletedEvent;
         
-        private UserUpdateShippingAddressLinesCompletedEventHandler z;
+        private UserUpdateShippingAddressLinesCompletedEventHandler UserUpdateShippingAddressLinesCompletedEvent;
         
-        private UserUpdateAdditionalShippingAddressCompletedEventHandler aa;
+        private UserUpdateAdditionalShippingAddressCompletedEventHandler UserUpdateAdditionalShippingAddressCompletedEvent;
         
-        private UserGetCompletedEventHandler ab;
+        private UserGetCompletedEventHandler UserGetCompletedEvent;
         
-        private UserGetBillingAddressCompletedEventHandler ac;
+        private UserGetBillingAddressCompletedEventHandler UserGetBillingAddressCompletedEvent;
         
-        private UserGetBillingAddressLinesCompletedEventHandler ad;
+        private UserGetBillingAddressLinesCompletedEventHandler UserGetBillingAddressLinesCompletedEvent;
         
-        private UserGetCategoriesCompletedEventHandler ae;
+        private UserGetCategoriesCompletedEventHandler UserGetCategoriesCompletedEvent;
         
-        private UserGetCompanyNameCompletedEventHandler af;
+        private UserGetCompanyNameCompletedEventHandler UserGetCompanyNameCompletedEvent;
         
-        private UserGetCompanyVATNumberCompletedEventHandler ag;
+        private UserGetCompanyVATNumberCompletedEventHandler UserGetCompanyVATNumberCompletedEvent;
         
-        private UserGetCustomerAccountCompletedEventHandler ah;
+        private UserGetCustomerAccountCompletedEventHandler UserGetCustomerAccountCompletedEvent;
         
-        private UserGetEmailCompletedEventHandler ai;
+        private UserGetEmailCompletedEventHandler UserGetEmailCompletedEvent;
         
-        private UserGetBirthDateCompletedEventHandler aj;
+        private UserGetBirthDateCompletedEventHandler UserGetBirthDateCompletedEvent;
         
-        private UserGetFiscalCodeCompletedEventHandler ak;
+        private UserGetFiscalCodeCompletedEventHandler UserGetFiscalCodeCompletedEvent;
         
-        private UserGetFisrtNameCompletedEventHandler al;
+        private UserGetFisrtNameCompletedEventHandler UserGetFisrtNameCompletedEvent;
         
-        private UserGetLanguageCompletedEventHandler am;
+        private UserGetLanguageCompletedEventHandler UserGetLanguageCompletedEvent;
         
-        private UserGetLastNameCompletedEventHandler an;
+        private UserGetLastNameCompletedEventHandler UserGetLastNameCompletedEvent;
         
-        private UserGetPasswordCompletedEventHandler ao;
+        private UserGetPasswordCompletedEventHandler UserGetPasswordCompletedEvent;
         
-        private UserGetPriceIndexCompletedEventHandler ap;
+        private UserGetPriceIndexCompletedEventHandler UserGetPriceIndexCompletedEvent;
         
-        private UserGetDiscountCompletedEventHandler aq;
+        private UserGetDiscountCompletedEventHandler UserGetDiscountCompletedEvent;
         
-        private UserGetDiscountGridCodeCompletedEventHandler ar;
+        private UserGetDiscountGridCodeCompletedEventHandler UserGetDiscountGridCodeCompletedEvent;
         
-        private UserGetSubscribeToNewlettersCompletedEventHandler at;
+        private UserGetSubscribeToNewlettersCompletedEventHandler UserGetSubscribeToNewlettersCompletedEvent;
         
-        private UserGetSalesCodeRepCompletedEventHandler au;
+        private UserGetSalesCodeRepCompletedEventHandler UserGetSalesCodeRepCompletedEvent;
         
-        private UserGetShippingAddressCompletedEventHandler av;
+        private UserGetShippingAddressCompletedEventHandler UserGetShippingAddressCompletedEvent;
         
-        private UserGetShippingAddressLinesCompletedEventHandler aw;
+        private UserGetShippingAddressLinesCompletedEventHandler UserGetShippingAddressLinesCompletedEvent;
         
-        private UserGetListCompletedEventHandler ax;
+        private UserGetListCompletedEventHandler UserGetListCompletedEvent;
         
         /// <summary>
         /// Completion events for the asynchronous user calls are declared with explicit add/remove
@@ -69,8 +69,8 @@ namespace WebService {
             // A handler added twice runs twice, since delegate combination keeps duplicates.
             // Removing it once takes away a single copy, and removing a handler that was never
             // added does nothing.
-            add { v += value; }
-            remove { v -= value; }
+            add { UserUpdateDiscountGridCodeCompletedEvent += value; }
+            remove { UserUpdateDiscountGridCodeCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -78,28 +78,28 @@ namespace WebService {
         /// completions, never the completions of the other calls.
         /// </summary>
         public event UserUpdateSubscribeToNewlettersCompletedEventHandler UserUpdateSubscribeToNewlettersCompleted {
-            add { w += value; }
-            remove { w -= value; }
+            add { UserUpdateSubscribeToNewlettersCompletedEvent += value; }
+            remove { UserUpdateSubscribeToNewlettersCompletedEvent -= value; }
         }
         
         public event UserUpdateSalesCodeRepCompletedEventHandler UserUpdateSalesCodeRepCompleted {
-            add { x += value; }
-            remove { x -= value; }
+            add { UserUpdateSalesCodeRepCompletedEvent += value; }
+            remove { UserUpdateSalesCodeRepCompletedEvent -= value; }
         }
         
         public event UserUpdateShippingAddressCompletedEventHandler UserUpdateShippingAddressCompleted {
-            add { y += value; }
-            remove { y -= value; }
+            add { UserUpdateShippingAddressCompletedEvent += value; }
+            remove { UserUpdateShippingAddressCompletedEvent -= value; }
         }
         
         public event UserUpdateShippingAddressLinesCompletedEventHandler UserUpdateShippingAddressLinesCompleted {
-            add { z += value; }
-            remove { z -= value; }
+            add { UserUpdateShippingAddressLinesCompletedEvent += value; }
+            remove { UserUpdateShippingAddressLinesCompletedEvent -= value; }
         }
         
         public event UserUpdateAdditionalShippingAddressCompletedEventHandler UserUpdateAdditionalShippingAddressCompleted {
-            add { aa += value; }
-            remove { aa -= value; }
+            add { UserUpdateAdditionalShippingAddressCompletedEvent += value; }
+            remove { UserUpdateAdditionalShippingAddressCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -108,68 +108,68 @@ namespace WebService {
         /// events.
         /// </summary>
         public event UserGetCompletedEventHandler UserGetCompleted {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { UserGetCompletedEvent += value; }
+            remove { UserGetCompletedEvent -= value; }
         }
         
         public event UserGetBillingAddressCompletedEventHandler UserGetBillingAddressCompleted {
-            add { ac += value; }
-            remove { ac -= value; }
+            add { UserGetBillingAddressCompletedEvent += value; }
+            remove { UserGetBillingAddressCompletedEvent -= value; }
         }
         
         public event UserGetBillingAddressLinesCompletedEventHandler UserGetBillingAddressLinesCompleted {
-            add { ad += value; }
-            remove { ad -= value; }
+            add { UserGetBillingAddressLinesCompletedEvent += value; }
+            remove { UserGetBillingAddressLinesCompletedEvent -= value; }
         }
         
         public event UserGetCategoriesCompletedEventHandler UserGetCategoriesCompleted {
-            add { ae += value; }
-            remove { ae -= value; }
+            add { UserGetCategoriesCompletedEvent += value; }
+            remove { UserGetCategoriesCompletedEvent -= value; }
         }
         
         public event UserGetCompanyNameCompletedEventHandler UserGetCompanyNameCompleted {
-            add { af += value; }
-            remove { af -= value; }
+            add { UserGetCompanyNameCompletedEvent += value; }
+            remove { UserGetCompanyNameCompletedEvent -= value; }
         }
         
         public event UserGetCompanyVATNumberCompletedEventHandler UserGetCompanyVATNumberCompleted {
-            add { ag += value; }
-            remove { ag -= value; }
+            add { UserGetCompanyVATNumberCompletedEvent += value; }
+            remove { UserGetCompanyVATNumberCompletedEvent -= value; }
         }
         
         public event UserGetCustomerAccountCompletedEventHandler UserGetCustomerAccountCompleted {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { UserGetCustomerAccountCompletedEvent += value; }
+            remove { UserGetCustomerAccountCompletedEvent -= value; }
         }
         
         public event UserGetEmailCompletedEventHandler UserGetEmailCompleted {
-            add { ai += value; }
-            remove { ai -= value; }
+            add { UserGetEmailCompletedEvent += value; }
+            remove { UserGetEmailCompletedEvent -= value; }
         }
         
         public event UserGetBirthDateCompletedEventHandler UserGetBirthDateCompleted {
-            add { aj += value; }
-            remove { aj -= value; }
+            add { UserGetBirthDateCompletedEvent += value; }
+            remove { UserGetBirthDateCompletedEvent -= value; }
         }
         
         public event UserGetFiscalCodeCompletedEventHandler UserGetFiscalCodeCompleted {
-            add { ak += value; }
-            remove { ak -= value; }
+            add { UserGetFiscalCodeCompletedEvent += value; }
+            remove { UserGetFiscalCodeCompletedEvent -= value; }
         }
         
         public event UserGetFisrtNameCompletedEventHandler UserGetFisrtNameCompleted {
-            add { al += value; }
-            remove { al -= value; }
+            add { UserGetFisrtNameCompletedEvent += value; }
+            remove { UserGetFisrtNameCompletedEvent -= value; }
         }
         
         public event UserGetLanguageCompletedEventHandler UserGetLanguageCompleted {
-            add { am += value; }
-            remove { am -= value; }
+            add { UserGetLanguageCompletedEvent += value; }
+            remove { UserGetLanguageCompletedEvent -= value; }
         }
         
         public event UserGetLastNameCompletedEventHandler UserGetLastNameCompleted {
-            add { an += value; }
-            remove { an -= value; }
+            add { UserGetLastNameCompletedEvent += value; }
+            remove { UserGetLastNameCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -178,42 +178,38 @@ namespace WebService {
         /// several threads can be lost.
         /// </summary>
         public event UserGetPasswordCompletedEventHandler UserGetPasswordCompleted {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { UserGetPasswordCompletedEvent += value; }
+            remove { UserGetPasswordCompletedEvent -= value; }
         }
         
         public event UserGetPriceIndexCompletedEventHandler UserGetPriceIndexCompleted {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { UserGetPriceIndexCompletedEvent += value; }
+            remove { UserGetPriceIndexCompletedEvent -= value; }
         }
         
         public event UserGetDiscountCompletedEventHandler UserGetDiscountCompleted {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { UserGetDiscountCompletedEvent += value; }
+            remove { UserGetDiscountCompletedEvent -= value; }
         }
         
         public event UserGetDiscountGridCodeCompletedEventHandler UserGetDiscountGridCodeCompleted {
-            add { ar += value; }
-            remove { ar -= value; }
+            add { UserGetDiscountGridCodeCompletedEvent += value; }
+            remove { UserGetDiscountGridCodeCompletedEvent -= value; }
         }
         
-        /// <summary>
-        /// The field letters skip from ar to at, which is harmless because each accessor pair names
-        /// its own field.
-        /// </summary>
         public event UserGetSubscribeToNewlettersCompletedEventHandler UserGetSubscribeToNewlettersCompleted {
-            add { at += value; }
-            remove { at -= value; }
+            add { UserGetSubscribeToNewlettersCompletedEvent += value; }
+            remove { UserGetSubscribeToNewlettersCompletedEvent -= value; }
         }
         
         public event UserGetSalesCodeRepCompletedEventHandler UserGetSalesCodeRepCompleted {
-            add { au += value; }
-            remove { au -= value; }
+            add { UserGetSalesCodeRepCompletedEvent += value; }
+            remove { UserGetSalesCodeRepCompletedEvent -= value; }
         }
         
         public event UserGetShippingAddressCompletedEventHandler UserGetShippingAddressCompleted {
-            add { av += value; }
-            remove { av -= value; }
+            add { UserGetShippingAddressCompletedEvent += value; }
+            remove { UserGetShippingAddressCompletedEvent -= value; }
         }
     }
 }

@@ -14,23 +14,23 @@ namespace WebService {
             // a null list returns the other delegate. Adding the same handler twice makes it run
             // twice.
             add {
-                this.aw = ((UserGetShippingAddressLinesCompletedEventHandler)(System.Delegate.Combine(this.aw, value)));
+                this.UserGetShippingAddressLinesCompletedEvent = ((UserGetShippingAddressLinesCompletedEventHandler)(System.Delegate.Combine(this.UserGetShippingAddressLinesCompletedEvent, value)));
             }
             remove {
                 // Remove takes out only the last matching occurrence and leaves the list unchanged
                 // when the handler is absent. Removing the final handler sets the list back to
                 // null.
-                this.aw = ((UserGetShippingAddressLinesCompletedEventHandler)(System.Delegate.Remove(this.aw, value)));
+                this.UserGetShippingAddressLinesCompletedEvent = ((UserGetShippingAddressLinesCompletedEventHandler)(System.Delegate.Remove(this.UserGetShippingAddressLinesCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event UserGetListCompletedEventHandler UserGetListCompleted {
             add {
-                this.ax = ((UserGetListCompletedEventHandler)(System.Delegate.Combine(this.ax, value)));
+                this.UserGetListCompletedEvent = ((UserGetListCompletedEventHandler)(System.Delegate.Combine(this.UserGetListCompletedEvent, value)));
             }
             remove {
-                this.ax = ((UserGetListCompletedEventHandler)(System.Delegate.Remove(this.ax, value)));
+                this.UserGetListCompletedEvent = ((UserGetListCompletedEventHandler)(System.Delegate.Remove(this.UserGetListCompletedEvent, value)));
             }
         }
         

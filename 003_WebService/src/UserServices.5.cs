@@ -14,14 +14,14 @@ namespace WebService {
         /// controls here. With no subscriber, the result and any error are dropped without notice.
         /// </summary>
         private void OnUserUpdateDiscountGridCodeOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.UserUpdateDiscountGridCodeCompletedEvent != null)) {
                 // InvokeAsync always hands its completion callback an InvokeCompletedEventArgs, so
                 // this cast holds for every call routed through this method.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. Every call
                 // of this operation on this proxy instance fires the same event, so subscribers
                 // tell overlapping calls apart only by UserState.
-                this.v(this, new UserUpdateDiscountGridCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateDiscountGridCodeCompletedEvent(this, new UserUpdateDiscountGridCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,9 +96,9 @@ namespace WebService {
         /// attached still runs on the server, but its outcome is lost.
         /// </summary>
         private void OnUserUpdateSubscribeToNewlettersOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.UserUpdateSubscribeToNewlettersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new UserUpdateSubscribeToNewlettersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateSubscribeToNewlettersCompletedEvent(this, new UserUpdateSubscribeToNewlettersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -152,9 +152,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserUpdateSalesCodeRepOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.UserUpdateSalesCodeRepCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new UserUpdateSalesCodeRepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateSalesCodeRepCompletedEvent(this, new UserUpdateSalesCodeRepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,9 +208,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserUpdateShippingAddressOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.UserUpdateShippingAddressCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new UserUpdateShippingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateShippingAddressCompletedEvent(this, new UserUpdateShippingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserUpdateShippingAddressLinesOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.UserUpdateShippingAddressLinesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new UserUpdateShippingAddressLinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateShippingAddressLinesCompletedEvent(this, new UserUpdateShippingAddressLinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +322,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserUpdateAdditionalShippingAddressOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.UserUpdateAdditionalShippingAddressCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new UserUpdateAdditionalShippingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserUpdateAdditionalShippingAddressCompletedEvent(this, new UserUpdateAdditionalShippingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +379,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserGetOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.UserGetCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new UserGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetCompletedEvent(this, new UserGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -435,9 +435,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserGetBillingAddressOperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.UserGetBillingAddressCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new UserGetBillingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetBillingAddressCompletedEvent(this, new UserGetBillingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,9 +491,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserGetBillingAddressLinesOperationCompleted(object arg) {
-            if ((this.ad != null)) {
+            if ((this.UserGetBillingAddressLinesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new UserGetBillingAddressLinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetBillingAddressLinesCompletedEvent(this, new UserGetBillingAddressLinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -547,9 +547,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserGetCategoriesOperationCompleted(object arg) {
-            if ((this.ae != null)) {
+            if ((this.UserGetCategoriesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new UserGetCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetCategoriesCompletedEvent(this, new UserGetCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -603,9 +603,9 @@ namespace WebService {
         /// No subscriber means the result and any error are discarded.
         /// </summary>
         private void OnUserGetCompanyNameOperationCompleted(object arg) {
-            if ((this.af != null)) {
+            if ((this.UserGetCompanyNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new UserGetCompanyNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetCompanyNameCompletedEvent(this, new UserGetCompanyNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

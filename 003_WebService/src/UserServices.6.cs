@@ -42,13 +42,13 @@ namespace WebService {
         /// attached, the result and any error are dropped silently and nothing is thrown.
         /// </summary>
         private void OnUserGetCompanyVATNumberOperationCompleted(object arg) {
-            if ((this.ag != null)) {
+            if ((this.UserGetCompanyVATNumberCompletedEvent != null)) {
                 // InvokeAsync always hands InvokeCompletedEventArgs to this callback, so the cast
                 // holds for calls started by the method above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed across unchanged. A failed call is
                 // reported through Error, never by an exception raised in this callback.
-                this.ag(this, new UserGetCompanyVATNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetCompanyVATNumberCompletedEvent(this, new UserGetCompanyVATNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,9 +123,9 @@ namespace WebService {
         private void OnUserGetCustomerAccountOperationCompleted(object arg) {
             // Without a handler, both a successful result and an error from this lookup are
             // discarded.
-            if ((this.ah != null)) {
+            if ((this.UserGetCustomerAccountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new UserGetCustomerAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetCustomerAccountCompletedEvent(this, new UserGetCustomerAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -167,9 +167,9 @@ namespace WebService {
         }
         
         private void OnUserGetEmailOperationCompleted(object arg) {
-            if ((this.ai != null)) {
+            if ((this.UserGetEmailCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new UserGetEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetEmailCompletedEvent(this, new UserGetEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -209,9 +209,9 @@ namespace WebService {
         }
         
         private void OnUserGetBirthDateOperationCompleted(object arg) {
-            if ((this.aj != null)) {
+            if ((this.UserGetBirthDateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new UserGetBirthDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetBirthDateCompletedEvent(this, new UserGetBirthDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,9 +249,9 @@ namespace WebService {
         }
         
         private void OnUserGetFiscalCodeOperationCompleted(object arg) {
-            if ((this.ak != null)) {
+            if ((this.UserGetFiscalCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new UserGetFiscalCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetFiscalCodeCompletedEvent(this, new UserGetFiscalCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace WebService {
         }
         
         private void OnUserGetFisrtNameOperationCompleted(object arg) {
-            if ((this.al != null)) {
+            if ((this.UserGetFisrtNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new UserGetFisrtNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetFisrtNameCompletedEvent(this, new UserGetFisrtNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace WebService {
         }
         
         private void OnUserGetLanguageOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.UserGetLanguageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new UserGetLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetLanguageCompletedEvent(this, new UserGetLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -376,9 +376,9 @@ namespace WebService {
         }
         
         private void OnUserGetLastNameOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.UserGetLastNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new UserGetLastNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetLastNameCompletedEvent(this, new UserGetLastNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,9 +420,9 @@ namespace WebService {
         }
         
         private void OnUserGetPasswordOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.UserGetPasswordCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new UserGetPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetPasswordCompletedEvent(this, new UserGetPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,9 +460,9 @@ namespace WebService {
         }
         
         private void OnUserGetPriceIndexOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.UserGetPriceIndexCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new UserGetPriceIndexCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetPriceIndexCompletedEvent(this, new UserGetPriceIndexCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@ namespace WebService {
         }
         
         private void OnUserGetDiscountOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.UserGetDiscountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new UserGetDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetDiscountCompletedEvent(this, new UserGetDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -549,9 +549,9 @@ namespace WebService {
         }
         
         private void OnUserGetDiscountGridCodeOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.UserGetDiscountGridCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new UserGetDiscountGridCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetDiscountGridCodeCompletedEvent(this, new UserGetDiscountGridCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -589,9 +589,9 @@ namespace WebService {
         }
         
         private void OnUserGetSubscribeToNewlettersOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.UserGetSubscribeToNewlettersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new UserGetSubscribeToNewlettersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetSubscribeToNewlettersCompletedEvent(this, new UserGetSubscribeToNewlettersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -629,9 +629,9 @@ namespace WebService {
         }
         
         private void OnUserGetSalesCodeRepOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.UserGetSalesCodeRepCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new UserGetSalesCodeRepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetSalesCodeRepCompletedEvent(this, new UserGetSalesCodeRepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -669,9 +669,9 @@ namespace WebService {
         }
         
         private void OnUserGetShippingAddressOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.UserGetShippingAddressCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new UserGetShippingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetShippingAddressCompletedEvent(this, new UserGetShippingAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -709,9 +709,9 @@ namespace WebService {
         }
         
         private void OnUserGetShippingAddressLinesOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.UserGetShippingAddressLinesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new UserGetShippingAddressLinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetShippingAddressLinesCompletedEvent(this, new UserGetShippingAddressLinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -749,9 +749,9 @@ namespace WebService {
         }
         
         private void OnUserGetListOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.UserGetListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new UserGetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserGetListCompletedEvent(this, new UserGetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
