@@ -112,12 +112,11 @@ namespace WebService {
         
         public UserServices() {
             string urlSetting = System.Configuration.ConfigurationManager.AppSettings["EndpointURL"];
-            string _sRemoteServicesURL = "http://webservices.valnetia.com/WebServices/HttpServices/SOAP/UserServices.asmx";
             // get the basic web services URL from the settings associated with this proxy object
             if ((urlSetting != null)) {
                 this.Url = urlSetting;
             } else {
-                this.Url = _sRemoteServicesURL;
+                this.Url = "http://webservices.valnetia.com/WebServices/HttpServices/SOAP/UserServices.asmx";
             }
         }
         
