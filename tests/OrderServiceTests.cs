@@ -32,9 +32,9 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void O1_OrderAdd_stores_the_order_with_its_contacts_and_items() {
-            int id = this.Add("O1", DateTime.Now);
-            Assert.NotEqual(id, this.Add("O1-other", DateTime.Now));
+        public void OrderAdd_stores_the_order_with_its_contacts_and_items() {
+            int id = this.Add("ORD-1", DateTime.Now);
+            Assert.NotEqual(id, this.Add("ORD-1-other", DateTime.Now));
             OrderEntity order = this.Get(id);
             Assert.Equal(id, order.OxID);
             Assert.Equal("Smith", order.BillingLastName);
@@ -45,22 +45,22 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void O2_every_read_returns_the_stored_order() {
-            int id = this.Add("O2-source", DateTime.Now);
+        public void Every_read_returns_the_stored_order() {
+            int id = this.Add("ORD-2-source", DateTime.Now);
             OrderIdEntity key = new OrderIdEntity { OxID = id };
             Assert.Equal(id, this.service.OrderGetDetails(Identity, key).Data.Order.OxID);
             Assert.Equal(id, this.service.OrderGetMoreDetails(Identity, key).Data.Order.OxID);
-            OrderEntity bySource = this.service.OrderGetBySourceID(Identity, new OrderSourceEntity { SourceOrderID = "O2-source" }).Data.Order;
+            OrderEntity bySource = this.service.OrderGetBySourceID(Identity, new OrderSourceEntity { SourceOrderID = "ORD-2-source" }).Data.Order;
             Assert.Equal(id, bySource.OxID);
             Assert.Equal(2, bySource.OrderItems.Length);
         }
 
         [Fact]
-        public void O3_lists_and_counts_read_the_orders_of_the_period() {
+        public void Lists_and_counts_read_the_orders_of_the_period() {
             DateTime day = new DateTime(2001, 1, 1);
-            int first = this.Add("O3-a", day);
-            int second = this.Add("O3-b", day.AddDays(1));
-            this.Add("O3-c", day.AddDays(5));
+            int first = this.Add("ORD-3-a", day);
+            int second = this.Add("ORD-3-b", day.AddDays(1));
+            this.Add("ORD-3-c", day.AddDays(5));
             OrderListEntity filter = new OrderListEntity { OrderDateStart = day, OrderDateEnd = day.AddDays(2), SetOrderDesc = true };
             Assert.Equal(new int?[] { second, first }, this.service.OrderGetList(Identity, filter).Data.OrderList.OrderIDs.Select(o => o.OxID));
             Assert.Equal(2, this.service.OrderCount(Identity, filter).Data.Count);
@@ -70,8 +70,8 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void O4_updates_move_the_order_along() {
-            int id = this.Add("O4", DateTime.Now);
+        public void Updates_move_the_order_along() {
+            int id = this.Add("ORD-4", DateTime.Now);
             Assert.Equal(id, this.service.OrderUpdateTracking(Identity, new OrderProgressStateLogEntity { OrderID = id, ProgressStateID = 3, UpdateOrderProgressState = true, InvoiceID = "INV-1" }).Data.OxID);
             this.service.OrderUpdateLogisticsServiceProvider(Identity, new OrderLogisticsServiceProviderEntity { OrderID = id, Date = DateTime.Now, Instructions = "Fragile" });
             this.service.OrderUpdateTransportInfo(Identity, new OrderEntity { OxID = id, TransportName = "Post", TrackingNumber = "TN-1" });
@@ -95,8 +95,8 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void O5_OrderDelete_removes_the_order() {
-            OrderIdEntity key = new OrderIdEntity { OxID = this.Add("O5", DateTime.Now) };
+        public void OrderDelete_removes_the_order() {
+            OrderIdEntity key = new OrderIdEntity { OxID = this.Add("ORD-5", DateTime.Now) };
             Assert.Equal(0, this.service.OrderDelete(Identity, key).StatusCode);
             Assert.NotEqual(0, this.service.OrderGet(Identity, key).StatusCode);
             Assert.NotEqual(0, this.service.OrderDelete(Identity, key).StatusCode);

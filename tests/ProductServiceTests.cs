@@ -31,29 +31,29 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void P1_every_create_stores_a_new_product() {
-            int added = this.Add("P1");
-            int imported = this.service.ProductImport(Identity, new ProductEntity { ItemSKU = "P1-import", Name = "Desk" }).Data.OxID;
-            ProductIdEntity v2 = this.service.ProductV2Add(Identity, new ProductEntity { ItemSKU = "P1-v2" }).Data.ProductId;
-            ProductIdEntity v2Import = this.service.ProductV2Import(Identity, new ProductEntity { ItemSKU = "P1-v2-import" }).Data.ProductId;
+        public void Every_create_stores_a_new_product() {
+            int added = this.Add("SKU-1");
+            int imported = this.service.ProductImport(Identity, new ProductEntity { ItemSKU = "SKU-1-import", Name = "Desk" }).Data.OxID;
+            ProductIdEntity v2 = this.service.ProductV2Add(Identity, new ProductEntity { ItemSKU = "SKU-1-v2" }).Data.ProductId;
+            ProductIdEntity v2Import = this.service.ProductV2Import(Identity, new ProductEntity { ItemSKU = "SKU-1-v2-import" }).Data.ProductId;
             int copy = this.service.ProductDuplicate(Identity, new ProductEntity { OxID = added }).Data.OxID;
             Assert.Equal(5, new int?[] { added, imported, v2.OxID, v2Import.OxID, copy }.Distinct().Count());
-            Assert.Equal("P1-v2", v2.ItemSKU);
+            Assert.Equal("SKU-1-v2", v2.ItemSKU);
             Assert.Equal("Desk", this.Get(imported).Name);
-            Assert.Equal("P1-v2-import", this.Get(v2Import.OxID.Value).ItemSKU);
+            Assert.Equal("SKU-1-v2-import", this.Get(v2Import.OxID.Value).ItemSKU);
             ProductEntity duplicate = this.Get(copy);
             Assert.Equal("Lamp", duplicate.Name);
             Assert.Equal(copy, duplicate.OxID);
         }
 
         [Fact]
-        public void P2_reads_return_the_stored_product_and_its_properties() {
-            int id = this.Add("P2");
+        public void Reads_return_the_stored_product_and_its_properties() {
+            int id = this.Add("SKU-2");
             ProductEntity product = this.Get(id);
-            Assert.Equal("P2", product.ItemSKU);
+            Assert.Equal("SKU-2", product.ItemSKU);
             Assert.Equal("Lux", product.Brand.Name);
             Assert.Equal(20, product.Price.Value);
-            Assert.Equal("Lamp", this.service.ProductGetName(Identity, new ProductIdEntity { ItemSKU = "P2" }).Data.Product.Name);
+            Assert.Equal("Lamp", this.service.ProductGetName(Identity, new ProductIdEntity { ItemSKU = "SKU-2" }).Data.Product.Name);
             Assert.Equal("Lux", this.service.ProductGetBrand(Identity, Key(id)).Data.Product.Brand.Name);
             Assert.Equal(5, this.service.ProductGetQuantityInStock(Identity, Key(id)).Data.Product.QuantityInStock);
             ProductEntity price = this.service.ProductGetPrice(Identity, Key(id)).Data.Product;
@@ -62,8 +62,8 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void P3_updates_change_the_fields_they_name_and_no_others() {
-            int id = this.Add("P3");
+        public void Updates_change_the_fields_they_name_and_no_others() {
+            int id = this.Add("SKU-3");
             this.service.ProductUpdateName(Identity, new ProductEntity { OxID = id, Name = "Chair" });
             this.service.ProductUpdateQuantityReorder(Identity, new ProductEntity { OxID = id, QuantityReorder = 7, Name = "ignored" });
             this.service.ProductUpdateCategories(Identity, new ProductEntity { OxID = id, Category1 = new CategoryEntity { Name = "Home" } });
@@ -75,16 +75,16 @@ namespace WebService.Tests {
             Assert.Equal(9, product.Price2.Value);
             Assert.Null(product.Price);
             Assert.Equal("Lux", product.Brand.Name);
-            Assert.Equal(0, this.service.ProductUpdate(Identity, new ProductEntity { OxID = id, ItemSKU = "P3", Name = "Sofa" }).StatusCode);
+            Assert.Equal(0, this.service.ProductUpdate(Identity, new ProductEntity { OxID = id, ItemSKU = "SKU-3", Name = "Sofa" }).StatusCode);
             Assert.Equal("Sofa", this.service.ProductGetName(Identity, Key(id)).Data.Product.Name);
             Assert.Null(this.Get(id).Brand);
         }
 
         [Fact]
-        public void P4_ProductUpdateItemQtyList_sets_the_stock_of_each_item_and_reports_each() {
-            int id = this.Add("P4");
+        public void ProductUpdateItemQtyList_sets_the_stock_of_each_item_and_reports_each() {
+            int id = this.Add("SKU-4");
             SummaryListResultService summary = this.service.ProductUpdateItemQtyList(Identity, new UpdateItemStockEntity[] {
-                new UpdateItemStockEntity { ItemSKU = "P4", QtyInStock = 42 },
+                new UpdateItemStockEntity { ItemSKU = "SKU-4", QtyInStock = 42 },
                 new UpdateItemStockEntity { ItemSKU = "no such item", QtyInStock = 1 } });
             Assert.Equal(42, this.Get(id).QuantityInStock);
             Assert.Equal(id, summary.SummaryList[0].Data.OxID);
@@ -93,18 +93,18 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void P5_count_and_list_read_the_store() {
+        public void Count_and_list_read_the_store() {
             int before = this.service.ProductCount(Identity).Data.OxID;
-            int id = this.Add("P5");
+            int id = this.Add("SKU-5");
             Assert.True(this.service.ProductCount(Identity).Data.OxID > before);
             ProductIdEntity[] listed = this.service.ProductGetList(Identity, new ProductListEntity()).Data.ProductList.ProductIDs;
-            Assert.Contains(listed, p => p.OxID == id && p.ItemSKU == "P5");
+            Assert.Contains(listed, p => p.OxID == id && p.ItemSKU == "SKU-5");
         }
 
         [Fact]
-        public void P6_related_items_are_kept_per_product() {
-            ProductIdEntity item = Key(this.Add("P6"));
-            ProductIdEntity other = Key(this.Add("P6-other"));
+        public void Related_items_are_kept_per_product() {
+            ProductIdEntity item = Key(this.Add("SKU-6"));
+            ProductIdEntity other = Key(this.Add("SKU-6-other"));
             RelatedProductEntity related = new RelatedProductEntity { Item = item, RelatedItem = other };
             LinkedProductEntity linked = new LinkedProductEntity { Item = item, LinkedItem = other };
             Assert.Equal(0, this.service.ProductAddCrossSellItem(Identity, related).StatusCode);
@@ -126,8 +126,8 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void P7_ProductDelete_removes_the_product() {
-            ProductIdEntity key = Key(this.Add("P7"));
+        public void ProductDelete_removes_the_product() {
+            ProductIdEntity key = Key(this.Add("SKU-7"));
             Assert.Equal(0, this.service.ProductDelete(Identity, key).StatusCode);
             SoapDataResultServiceOfProductDataProductEntity gone = this.service.ProductGet(Identity, key);
             Assert.NotEqual(0, gone.StatusCode);

@@ -33,7 +33,7 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void U1_UserAdd_and_UserImport_store_new_users() {
+        public void UserAdd_and_UserImport_store_new_users() {
             int added = this.Add("u1@example.org");
             int imported = this.service.UserImport(Identity, new UserEntity { Email = "u1-import@example.org", LastName = "Jones" }).Data.OxID;
             Assert.NotEqual(added, imported);
@@ -42,7 +42,7 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void U2_reads_return_the_stored_user_and_its_properties() {
+        public void Reads_return_the_stored_user_and_its_properties() {
             int id = this.Add("u2@example.org");
             UserEntity user = this.Get(id);
             Assert.Equal("Smith", user.LastName);
@@ -57,7 +57,7 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void U3_updates_change_the_fields_they_name_and_no_others() {
+        public void Updates_change_the_fields_they_name_and_no_others() {
             int id = this.Add("u3@example.org");
             this.service.UserUpdateEmail(Identity, new UserEntity { OxID = id, Email = "new@example.org", LastName = "ignored" });
             this.service.UserUpdateBillingAddress(Identity, new UserEntity { OxID = id, BillingAddress = new AddressBO { City = "Lyon" } });
@@ -78,7 +78,7 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void U4_shipping_addresses_are_kept_per_user() {
+        public void Shipping_addresses_are_kept_per_user() {
             int id = this.Add("u4@example.org");
             this.service.UserUpdateShippingAddress(Identity, new UserEntity { OxID = id, ShippingAddress = new AddressBO { City = "Nice" } });
             this.service.UserUpdateShippingAddressLines(Identity, new UserEntity { OxID = id, ShippingAddressLines = new[] { "1 Quay St", "Floor 2" } });
@@ -95,7 +95,7 @@ namespace WebService.Tests {
         }
 
         [Fact]
-        public void U5_UserDelete_removes_the_user() {
+        public void UserDelete_removes_the_user() {
             UserIdEntity key = Key(this.Add("u5@example.org"));
             Assert.Equal(0, this.service.UserDelete(Identity, key).StatusCode);
             SoapDataResultServiceOfUserDataUserEntity gone = this.service.UserGet(Identity, key);
